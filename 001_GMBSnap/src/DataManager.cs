@@ -227,6 +227,9 @@ namespace  GMBSnap
             </appender>
             </log4net>
             ";
+            // A new machine has no data folder yet; the log and the database both live in it.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData).ToString() + @"\Alex Obdator\GMBSnap\");
+
             XmlDocument log4netConfig = new XmlDocument();
 
             log4netConfig.LoadXml(log4NetConfig);
@@ -246,6 +249,40 @@ namespace  GMBSnap
             ProjectsAdapter.Connection = connection;
             MediumAccountsAdapter.Connection = connection;
           
+            // A new database gets the first layout of the two main tables; the probes below then
+            // find every later column already in place.
+            try
+            {
+                SQLiteCommand com = connection.CreateCommand();
+                if (connection.State == ConnectionState.Closed) connection.Open();
+                com.CommandText = @"select id  from Accounts limit 1";
+                object o = com.ExecuteScalar();
+
+            }
+            catch
+            {
+                SQLiteCommand com = connection.CreateCommand();
+                if (connection.State == ConnectionState.Closed) connection.Open();
+                com.CommandText = @"CREATE TABLE Accounts (id integer NOT NULL PRIMARY KEY AUTOINCREMENT,email text,password text,proxy text,active integer,lastdate datetime,message text)";
+                com.ExecuteNonQuery();
+            }
+
+            try
+            {
+                SQLiteCommand com = connection.CreateCommand();
+                if (connection.State == ConnectionState.Closed) connection.Open();
+                com.CommandText = @"select id  from Projects limit 1";
+                object o = com.ExecuteScalar();
+
+            }
+            catch
+            {
+                SQLiteCommand com = connection.CreateCommand();
+                if (connection.State == ConnectionState.Closed) connection.Open();
+                com.CommandText = @"CREATE TABLE Projects (id integer NOT NULL PRIMARY KEY AUTOINCREMENT,name text,links text,title text,body text,accounts text,type integer,imageurls text,videourls text,keywords text,tags text,mapsurl text,message text,status integer,locations text,phone text,businessname text,address text,weburl text)";
+                com.ExecuteNonQuery();
+            }
+
             // Each probe selects a column or table added after the first layout. On an empty table
             // the select returns null without error, so normally only a missing column or table
             // lands in the catch, which adds it. Any other failure of the probe also lands there
@@ -389,7 +426,7 @@ namespace  GMBSnap
         {
             lock (locker)
             {
-                dsMain.AccountsRow r = dsdata.Accounts.AddAccountsRow(o.email, o.password, o.proxy, o.isactive, DateTime.Now,"",false);
+                dsMain.AccountsRow r = dsdata.Accounts.AddAccountsRow(o.email, o.password, o.proxy, o.isactive, DateTime.Now,o.message,false);
 
                 SQLiteCommand com = connection.CreateCommand();
                 if (connection.State == ConnectionState.Closed) connection.Open();
