@@ -124,6 +124,7 @@ namespace GMBSnap
             this.btnEditProject.Name = "btnEditProject";
             this.btnEditProject.Text = "Edit Project";
             this.btnEditProject.Tooltip = "Edit Project";
+            this.btnEditProject.Click += new System.EventHandler(this.btnEditProject_Click);
             // 
             // btnDeleteProject
             // 

@@ -117,6 +117,19 @@ namespace GMBSnap
             Globals.datamanager.Save();
         }
 
+        /// <summary>
+        /// Opens the first chosen project in the wizard of its type.
+        /// </summary>
+        private void btnEditProject_Click(object sender, EventArgs e)
+        {
+            Int64[] ids = SelectedProjectIds();
+            if (ids.Length == 0) return;
+            DataManager.Project project = Globals.datamanager.GetProject(ids[0]);
+            switch ((ProjectType)project.type)
+            {
+            }
+        }
+
         private void btnExit_Click(object sender, EventArgs e)
         {
             Close();

@@ -302,7 +302,22 @@ namespace GMBSnap
         public const int Waiting = 2;
         public const int Completed = 3;
         public const int Failed = 4;
+        public const int Preparation = 5;
 
+    }
+
+
+
+
+    /// <summary>
+    /// The kind of a project, stored in its type column; it picks the wizard that edits it and
+    /// the tasks that the runner does.
+    /// </summary>
+    public enum ProjectType
+    {
+        GoogleMaps = 1,
+        GoogleSites = 2,
+        YoutubeVideoWithChannel = 3
     }
 
 

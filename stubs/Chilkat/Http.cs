@@ -7,7 +7,7 @@ using System.Net;
 
 namespace Chilkat
 {
-    public class Http
+    public partial class Http
     {
         private CookieContainer cookies = new CookieContainer();
 
@@ -40,10 +40,20 @@ namespace Chilkat
 
         internal HttpResponse Get(string url)
         {
+            return Send("GET", url, null, null);
+        }
+
+        /// <summary>
+        /// Every request goes through here. Null when no answer came; an error status still gives
+        /// its response, since callers read the body.
+        /// </summary>
+        internal HttpResponse Send(string verb, string url, string contentType, byte[] body)
+        {
             LastMethodSuccess = false;
             try
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                request.Method = verb;
                 request.AllowAutoRedirect = FollowRedirects;
                 request.Timeout = ConnectTimeout * 1000;
                 request.ReadWriteTimeout = ReadTimeout * 1000;
@@ -51,6 +61,12 @@ namespace Chilkat
                     request.UserAgent = "Mozilla/5.0 (Windows NT 10.0; Win64; x64; rv:68.0) Gecko/20100101 Firefox/68.0";
                 if (SendCookies || SaveCookies)
                     request.CookieContainer = cookies;
+                if (body != null)
+                {
+                    request.ContentType = contentType;
+                    using (Stream stream = request.GetRequestStream())
+                        stream.Write(body, 0, body.Length);
+                }
                 HttpResponse result = Read(request);
                 LastMethodSuccess = result != null;
                 return result;
