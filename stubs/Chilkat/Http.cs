@@ -10,6 +10,7 @@ namespace Chilkat
     public partial class Http
     {
         private CookieContainer cookies = new CookieContainer();
+        private WebHeaderCollection headers = new WebHeaderCollection();
 
         public bool FollowRedirects { get; set; } = true;
         public bool MimicFireFox { get; set; }
@@ -33,6 +34,12 @@ namespace Chilkat
             return resp == null ? null : resp.BodyStr;
         }
 
+        /// <summary>Adds a header to every later request.</summary>
+        public void SetRequestHeader(string name, string value)
+        {
+            headers.Set(name, value);
+        }
+
         public Task QuickGetObjAsync(string url)
         {
             return new Task(() => Get(url));
@@ -54,6 +61,7 @@ namespace Chilkat
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
                 request.Method = verb;
+                request.Headers.Add(headers);
                 request.AllowAutoRedirect = FollowRedirects;
                 request.Timeout = ConnectTimeout * 1000;
                 request.ReadWriteTimeout = ReadTimeout * 1000;
