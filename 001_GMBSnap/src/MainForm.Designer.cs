@@ -35,6 +35,7 @@ namespace GMBSnap
             this.btnMediumAccounts = new DevComponents.DotNetBar.ButtonItem();
             this.btnNewSites = new DevComponents.DotNetBar.ButtonItem();
             this.btnNewYoutube = new DevComponents.DotNetBar.ButtonItem();
+            this.btnNewMaps = new DevComponents.DotNetBar.ButtonItem();
             this.btnEditProject = new DevComponents.DotNetBar.ButtonItem();
             this.btnDeleteProject = new DevComponents.DotNetBar.ButtonItem();
             this.btnStart = new DevComponents.DotNetBar.ButtonItem();
@@ -58,6 +59,7 @@ namespace GMBSnap
             this.btnMediumAccounts,
             this.btnNewSites,
             this.btnNewYoutube,
+            this.btnNewMaps,
             this.btnEditProject,
             this.btnDeleteProject,
             this.btnStart,
@@ -117,6 +119,14 @@ namespace GMBSnap
             this.btnNewYoutube.Name = "btnNewYoutube";
             this.btnNewYoutube.Text = "New YouTube Project";
             this.btnNewYoutube.Tooltip = "New YouTube Project";
+            // 
+            // btnNewMaps
+            // 
+            this.btnNewMaps.Image = global::GMBSnap.Properties.Resources.GoogleMaps2;
+            this.btnNewMaps.Name = "btnNewMaps";
+            this.btnNewMaps.Text = "New Maps Project";
+            this.btnNewMaps.Tooltip = "New Maps Project";
+            this.btnNewMaps.Click += new System.EventHandler(this.btnNewMaps_Click);
             // 
             // btnEditProject
             // 
@@ -229,6 +239,7 @@ namespace GMBSnap
         private DevComponents.DotNetBar.ButtonItem btnMediumAccounts;
         private DevComponents.DotNetBar.ButtonItem btnNewSites;
         private DevComponents.DotNetBar.ButtonItem btnNewYoutube;
+        private DevComponents.DotNetBar.ButtonItem btnNewMaps;
         private DevComponents.DotNetBar.ButtonItem btnEditProject;
         private DevComponents.DotNetBar.ButtonItem btnDeleteProject;
         private DevComponents.DotNetBar.ButtonItem btnStart;

@@ -32,6 +32,7 @@ namespace GMBSnap
         {
             bool basic = Globals.hasbasic || Globals.haspro;
             btnAccounts.Enabled = basic;
+            btnNewMaps.Enabled = basic;
             btnEditProject.Enabled = basic;
             btnDeleteProject.Enabled = basic;
             btnStart.Enabled = basic;
@@ -127,6 +128,21 @@ namespace GMBSnap
             DataManager.Project project = Globals.datamanager.GetProject(ids[0]);
             switch ((ProjectType)project.type)
             {
+                case ProjectType.GoogleMaps:
+                    using (MapsForm form = new MapsForm())
+                    {
+                        form.SetProject(project);
+                        form.ShowDialog(this);
+                    }
+                    break;
+            }
+        }
+
+        private void btnNewMaps_Click(object sender, EventArgs e)
+        {
+            using (MapsForm form = new MapsForm())
+            {
+                form.ShowDialog(this);
             }
         }
 

@@ -11,7 +11,7 @@ namespace DevComponents.DotNetBar
     {
         private readonly Panel header = new Panel { Dock = DockStyle.Top, Height = 64, BackColor = Color.White };
         private readonly Label caption = new Label { Location = new Point(12, 8), AutoSize = true };
-        private readonly Label description = new Label { Location = new Point(16, 28), Size = new Size(700, 32) };
+        private readonly Label description = new Label { Location = new Point(16, 28), Size = new Size(700, 32), Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
         private readonly Panel footer = new Panel { Dock = DockStyle.Bottom, Height = 44 };
         private readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Right, Width = 340, FlowDirection = FlowDirection.LeftToRight, Padding = new Padding(0, 10, 0, 0) };
         private readonly Button back = new Button { Text = "< Back", Name = "buttonBack" };
@@ -93,11 +93,16 @@ namespace DevComponents.DotNetBar
             selected = page;
             foreach (WizardPage p in WizardPages)
                 p.Visible = p == page;
-            caption.Text = page.PageTitle;
-            description.Text = page.PageDescription;
+            ShowHeader();
             UpdateButtons();
             if (old != null)
                 page.OnAfterPageDisplayed(new WizardPageChangeEventArgs(page, old, source));
+        }
+
+        internal void ShowHeader()
+        {
+            caption.Text = selected.PageTitle;
+            description.Text = selected.PageDescription;
         }
 
         private void UpdateButtons()
@@ -156,8 +161,20 @@ namespace DevComponents.DotNetBar
 
     public class WizardPage : Panel
     {
-        public string PageTitle { get; set; }
-        public string PageDescription { get; set; }
+        private string pageTitle;
+        private string pageDescription;
+
+        public string PageTitle
+        {
+            get { return pageTitle; }
+            set { pageTitle = value; (Parent as Wizard)?.ShowHeader(); }
+        }
+
+        public string PageDescription
+        {
+            get { return pageDescription; }
+            set { pageDescription = value; (Parent as Wizard)?.ShowHeader(); }
+        }
         public bool AntiAlias { get; set; }
         public ElementStyle Style { get; } = new ElementStyle();
         public ElementStyle StyleMouseDown { get; } = new ElementStyle();
