@@ -59,9 +59,16 @@ namespace Chilkat
             LastMethodSuccess = false;
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                // With GMBSNAP_SERVICES set (e.g. http://127.0.0.1:8765), the request goes to the local
+                // services stand-in (stubs/Services), which tells the services apart by X-Original-Host.
+                string services = Environment.GetEnvironmentVariable("GMBSNAP_SERVICES");
+                Uri target = new Uri(url);
+                bool local = !string.IsNullOrEmpty(services);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(local ? new Uri(services.TrimEnd('/') + target.PathAndQuery) : target);
                 request.Method = verb;
                 request.Headers.Add(headers);
+                if (local)
+                    request.Headers["X-Original-Host"] = target.Host;
                 request.AllowAutoRedirect = FollowRedirects;
                 request.Timeout = ConnectTimeout * 1000;
                 request.ReadWriteTimeout = ReadTimeout * 1000;
