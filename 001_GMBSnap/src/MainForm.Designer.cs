@@ -110,6 +110,7 @@ namespace GMBSnap
             this.btnNewSites.Name = "btnNewSites";
             this.btnNewSites.Text = "New Sites Project";
             this.btnNewSites.Tooltip = "New Sites Project";
+            this.btnNewSites.Click += new System.EventHandler(this.btnNewSites_Click);
             // 
             // btnNewYoutube
             // 

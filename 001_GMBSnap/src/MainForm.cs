@@ -127,6 +127,21 @@ namespace GMBSnap
             DataManager.Project project = Globals.datamanager.GetProject(ids[0]);
             switch ((ProjectType)project.type)
             {
+                case ProjectType.GoogleSites:
+                    using (SitesForm form = new SitesForm())
+                    {
+                        form.SetProject(project);
+                        form.ShowDialog(this);
+                    }
+                    break;
+            }
+        }
+
+        private void btnNewSites_Click(object sender, EventArgs e)
+        {
+            using (SitesForm form = new SitesForm())
+            {
+                form.ShowDialog(this);
             }
         }
 

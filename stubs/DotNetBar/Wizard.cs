@@ -76,6 +76,14 @@ namespace DevComponents.DotNetBar
         public bool NextButtonCausesValidation { get; set; }
         public bool NextButtonTabStop { get; set; }
 
+        /// <summary>The first page was displayed before the designer set its title and description.</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            caption.Text = selected?.PageTitle;
+            description.Text = selected?.PageDescription;
+        }
+
         internal void Added(WizardPage page)
         {
             page.Visible = false;
