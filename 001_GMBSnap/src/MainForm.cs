@@ -135,12 +135,27 @@ namespace GMBSnap
                         form.ShowDialog(this);
                     }
                     break;
+                case ProjectType.GoogleSites:
+                    using (SitesForm form = new SitesForm())
+                    {
+                        form.SetProject(project);
+                        form.ShowDialog(this);
+                    }
+                    break;
             }
         }
 
         private void btnNewMaps_Click(object sender, EventArgs e)
         {
             using (MapsForm form = new MapsForm())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        private void btnNewSites_Click(object sender, EventArgs e)
+        {
+            using (SitesForm form = new SitesForm())
             {
                 form.ShowDialog(this);
             }
