@@ -1344,8 +1344,7 @@ namespace MagicArticleRewriter
 						indx++;
 					}
 					string[] p=phrase.Split(new char[]{'|','{','}'},StringSplitOptions.RemoveEmptyEntries);
-					int num = Convert.ToInt32(GetAsyncKeyState(System.Windows.Forms.Keys.ControlKey).ToString());
-                	if (num == -32767)
+                	if ((Control.ModifierKeys & Keys.Control) == Keys.Control)
                 	{
 						if(p.Count()>1)
 						{
@@ -1489,6 +1488,11 @@ namespace MagicArticleRewriter
 				{
 					throw new Exception("EM_GETOLEINTERFACE failed.");
 				}
+			}
+			catch (Exception)
+			{
+				// No RichEdit OLE interface (Mono has no user32): the text object model over the box itself.
+				tomDoc=new tom.TextDocument(rtbArticle);
 			}
 			finally
 			{
