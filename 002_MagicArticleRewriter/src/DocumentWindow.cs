@@ -360,7 +360,7 @@ using System.Web;
         {
             this.templates = templates;
             rew_article = article;
-            rtbArticle.Rtf = article;
+            rtbArticle.Text = article;
             Rewrite();
             Random rd = new Random();
             string text = rtbArticle.Text;
@@ -394,7 +394,7 @@ using System.Web;
         {
             this.templates = templates;
             rew_article = article;
-            rtbArticle.Rtf = article;
+            rtbArticle.Text = article;
             Rewrite();
             Random rd = new Random();
             string text = rtbArticle.Text;

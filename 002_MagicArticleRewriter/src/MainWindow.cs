@@ -124,6 +124,9 @@ namespace MagicArticleRewriter
 				toolStripButton17.Visible=false;
 				toolStripButton12.Visible=false;
 				this.Text="";
+				syninfo=Globals.syninfo;
+				customsyn=Globals.customsyn;
+				token=Globals.token;
 				return;
 			}
 			if(syninfo==null)
@@ -241,8 +244,8 @@ namespace MagicArticleRewriter
 			}
 
 			string m = "#8PS#ZS?_Ac~";
-			string result = modMain.Enc(ref m);
-			s.Password =modMain.Dec("181.268.370.391.181.3DE.391.2B5.415.2CB.441.56A");
+			string result = Encrypt(ref m);
+			s.Password =Dec("181.268.370.391.181.3DE.391.2B5.415.2CB.441.56A");
 			ZipEntry theEntry;
 			//and read all data of ZIP file into memory
 			
@@ -537,7 +540,7 @@ namespace MagicArticleRewriter
 			else
 			{
 				reg=new Regex(@"(?<!\||\{)\b"+FindText.Substring(0,1).ToUpper()+FindText.Substring(1,FindText.Length-1)+@"\b\b(?!\||\})");
-				isup=false;
+				isup=true;
 				 ReplaceText=UpToken(isup,ReplaceText);
 				result=reg.Replace(result,ReplaceText);
 			}
@@ -828,7 +831,7 @@ namespace MagicArticleRewriter
 				{
 					
 					
-					dw.RewriteArticle(rtbArticle.Rtf,mro.templt,i);
+					dw.RewriteArticle(rtbArticle.Text,mro.templt,i);
 					
 					dw.SaveFile(apath+"\\"+aname+i.ToString()+".txt");
 					
@@ -958,7 +961,7 @@ namespace MagicArticleRewriter
 			if(text.Substring(0,Math.Min(1,text.Length))=="{")
 			{
 				text=text.Substring(1,text.Length-2);
-				text=text.Replace("{","").Replace("}","").Replace("||","");
+				text=text.Replace("{","").Replace("}","").Replace("||","|");
 				if(text!="")
 				{
 					if(text==text.ToLower())
@@ -1060,7 +1063,6 @@ namespace MagicArticleRewriter
 		
 		private void newtokens1()
 		{
-			mtdpurchased=true;
 			if(!mtdpurchased)
 			{
 				MessageBox.Show("You did not get Magic Tokens yet. Discover it now!","",MessageBoxButtons.OK,MessageBoxIcon.Stop);
@@ -1551,6 +1553,7 @@ namespace MagicArticleRewriter
 			}
 			else
 			{
+				CleanArticle();
 				rtbArticle.SaveFile(filepath,RichTextBoxStreamType.PlainText);
 				lbsave.Text=" Status: Article Saved";
 			}
@@ -1892,8 +1895,8 @@ namespace MagicArticleRewriter
 		     }
 		     if(!rtbArticle.SelectedText.Contains("{") && rtbArticle.SelectedText.Contains("}"))
 		     {
-		     	j=TextRange.MoveStartUntil(ref start_br,1500);
-		     	TextRange.MoveEnd(1,-1);
+		     	j=TextRange.MoveStartUntil(ref start_br,-1500);
+		     	TextRange.MoveStart(1,-1);
 		     }
 		     if(rtbArticle.SelectedText.EndsWith(".") || rtbArticle.SelectedText.EndsWith(","))
 		     {
@@ -1998,7 +2001,7 @@ namespace MagicArticleRewriter
 			separator.Add(":");
 			separator.Add(";");
 			separator.Add("|");
-			separator.Add(Convert.ToChar(34));
+			separator.Add(Convert.ToChar(34).ToString());
 			separator.Add("(");
 			separator.Add(")");
 			separator.Add("{");
