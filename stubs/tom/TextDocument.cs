@@ -161,9 +161,10 @@ namespace tom
             for (int k = 0; k < Math.Abs(count); k++)
             {
                 int p = step > 0 ? from + k : from - k - 1;
-                if (p < 0 || p >= text.Length)
+                if (p < 0 || p > text.Length)
                     return 0;
-                if (InSet(cset, text[p]))
+                // Past the last character stands the story's final paragraph mark, as in RichEdit.
+                if (InSet(cset, p < text.Length ? text[p] : '\r'))
                 {
                     int to = step > 0 ? p : p + 1;
                     if (moveStart)
