@@ -38,6 +38,7 @@ namespace GMBSnap.Tests
                 form.Close();
             MarGlobals.MS = false;
             MainWindow.mtdpurchased = false;
+            MainWindow.spin_mode = 0;
             Directory.Delete(folder, true);
         }
 
@@ -188,6 +189,14 @@ namespace GMBSnap.Tests
             Assert.Equal("b", box.SelectedText);
             Press(sw, "btnPrevious");
             Assert.Equal("{big house|large home}", box.SelectedText);
+            Get<CheckBox>(sw, "cbSentences").Checked = true;
+            box.Text = "It rains. We stay in. It ends.";
+            box.Select(0, 8);
+            Press(sw, "btnNext");
+            Assert.Equal("We stay in", box.SelectedText);
+            Press(sw, "btnPrevious");
+            Assert.Equal("It rains", box.SelectedText);
+            Get<CheckBox>(sw, "cbSentences").Checked = false;
 
             box.Text = "It rains. We stay.";
             box.Select(0, 8);
@@ -206,17 +215,21 @@ namespace GMBSnap.Tests
         }
 
         [Fact]
-        public void RewritesIntoTheDocumentWindowWhichRewritesAgainAndCopies()
+        public void RewritesIntoTheDocumentWindowWhichRewritesAgainWithTemplatesCopiesAndSaves()
         {
-            MainWindow window = Open("{a|b} and {c|d}");
+            MainWindow window = Open("{a|b} in [city]");
             Press(window, "toolStripButton3");
             DocumentWindow document = Document();
-            var spins = new[] { "a and c", "a and d", "b and c", "b and d" };
-            Assert.Contains(document.Articletext, spins);
+            Assert.Matches("^[ab] in \\[city\\]$", document.Articletext);
+            string csv = Path.Combine(folder, "t.csv"), saved = Path.Combine(folder, "doc.txt");
+            File.WriteAllText(csv, "city\nParis\n");
+            PressAnswering(document, "toolStripButton1", Choose(csv));
             Press(document, "toolStripButton3");
-            Assert.Contains(document.Articletext, spins);
+            Assert.Matches("^[ab] in Paris$", document.Articletext);
             Press(document, "toolStripButton5");
             Assert.Equal(document.Articletext, Clipboard.GetText());
+            PressAnswering(document, "toolStripButton4", Choose(saved));
+            Assert.Equal(document.Articletext, File.ReadAllText(saved).TrimEnd());
         }
 
         [Fact]
