@@ -75,6 +75,13 @@ namespace GMBSnap.Tests
     /// </summary>
     public static class Dialogs
     {
+        static Dialogs()
+        {
+            // Mono's file dialog falls back to the desktop folder when its last folder is gone; on
+            // a machine without one it answers every Open or Save with an error box.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
+        }
+
         public static List<string> Answer(Action action, Func<Form, bool> answer = null)
         {
             var seen = new List<string>();
