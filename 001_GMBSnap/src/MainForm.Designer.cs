@@ -117,6 +117,7 @@ namespace GMBSnap
             this.btnNewYoutube.Name = "btnNewYoutube";
             this.btnNewYoutube.Text = "New YouTube Project";
             this.btnNewYoutube.Tooltip = "New YouTube Project";
+            this.btnNewYoutube.Click += new System.EventHandler(this.btnNewYoutube_Click);
             // 
             // btnEditProject
             // 

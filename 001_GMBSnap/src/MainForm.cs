@@ -127,6 +127,21 @@ namespace GMBSnap
             DataManager.Project project = Globals.datamanager.GetProject(ids[0]);
             switch ((ProjectType)project.type)
             {
+                case ProjectType.YoutubeVideoWithChannel:
+                    using (YoutubeForm form = new YoutubeForm())
+                    {
+                        form.SetProject(project);
+                        form.ShowDialog(this);
+                    }
+                    break;
+            }
+        }
+
+        private void btnNewYoutube_Click(object sender, EventArgs e)
+        {
+            using (YoutubeForm form = new YoutubeForm())
+            {
+                form.ShowDialog(this);
             }
         }
 

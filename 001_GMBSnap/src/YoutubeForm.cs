@@ -1,4 +1,4 @@
-using DataManager;
+using static GMBSnap.DataManager;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -169,7 +169,7 @@ namespace GMBSnap
                 // The edited image is saved as Title1 + ".png", so saving twice with the same
                 // title overwrites the earlier file.
                 imgurl = tbTitle1.Text + ".png";
-                string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\ObreNo\GMBSnap\images\banners";
+                string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Alex Obdator\GMBSnap\images\banners";
                 if (!Directory.Exists(folder))
                 {
                     Directory.CreateDirectory(folder);
@@ -273,7 +273,7 @@ namespace GMBSnap
 
             byte[] fileBytes = null;
             Chilkat.FileAccess fac = new Chilkat.FileAccess();
-            fileBytes = fac.ReadEntireFile(this.filePath);
+            fileBytes = fac.ReadEntireFile(this.profilepicture);
 
             // The file can be added to the request as a file upload:
             req.AddBytesForUpload("media", "image.jpg", fileBytes);
@@ -300,7 +300,7 @@ namespace GMBSnap
                 Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                 byte[] bytes = http.QuickGet(serververb + serverdomain + "/storage/images/" + bf.imgurl);
                 profilepicture = tbTitle1.Text + ".png";
-                string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\ObreNo\GMBSnap\images\profiles";
+                string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Alex Obdator\GMBSnap\images\profiles";
                 if (!Directory.Exists(folder))
                 {
                     Directory.CreateDirectory(folder);
@@ -488,7 +488,7 @@ namespace GMBSnap
                 Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                 byte[] bytes = http.QuickGet(serververb + serverdomain + "/storage/images/" + bf.imgurl);
                 thumbnailimage = tbTitle1.Text + ".png";
-                string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\ObreNo\GMBSnap\images\thumbnails";
+                string folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Alex Obdator\GMBSnap\images\thumbnails";
                 if (!Directory.Exists(folder))
                 {
                     Directory.CreateDirectory(folder);
@@ -584,7 +584,7 @@ namespace GMBSnap
                 }
                 if (pbChannelHeader.Image.Width < 2048 || pbChannelHeader.Image.Height < 1152)
                 {
-                    MessageBox.Show("Please make sure that Profile picture is at least 2048x1152 pixels");
+                    MessageBox.Show("Please make sure that banner Image is at least 2048x1152 pixels");
                     e.Cancel = true;
                     return;
                 }

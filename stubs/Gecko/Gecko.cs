@@ -1,12 +1,6 @@
-// Stand-in for the GeckoFx and GlobalMicroBrowser namespaces (browser libraries that can't be had
-// here). The program names them only in using directives so far, so they hold nothing of use.
-namespace Gecko
-{
-    internal static class Namespace
-    {
-    }
-}
-
+// Stand-in for the GlobalMicroBrowser namespace (a browser library that can't be had here). The
+// program names it only in a using directive, so it holds nothing of use. GeckoFx's browser
+// control is in GeckoWebBrowser.cs.
 namespace GlobalMicroBrowser
 {
     internal static class Namespace

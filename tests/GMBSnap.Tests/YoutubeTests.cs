@@ -1,0 +1,135 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GMBSnap.Tests
+{
+    [Collection("machine")]
+    public class YoutubeTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "gmbsnap-youtube-tests");
+        long account;
+
+        public YoutubeTests()
+        {
+            NewMachine.Reset();
+            Directory.CreateDirectory(dir);
+            account = NewMachine.Start().AddAccount(new DataManager.Account { email = "owner@example.com", proxy = "" }).id;
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        static object Field(object o, string name)
+        {
+            for (Type t = o.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (f != null)
+                    return f.GetValue(o);
+            }
+        }
+
+        static Control Find(Form form, string name)
+        {
+            return form.Controls.Find(name, true)[0];
+        }
+
+        static void Press(Form form, string name)
+        {
+            ((Button)Find(form, name)).PerformClick();
+        }
+
+        /// <summary>Presses a Browse button and picks the file in the dialog it opens; gives the messages shown.</summary>
+        static string[] Pick(Form form, string dialog, string button, string path)
+        {
+            var fileDialog = (FileDialog)Field(form, dialog);
+            return Dialogs.Answer(() => Press(form, button), f =>
+            {
+                if (f != Field(fileDialog, "form")) return true;
+                ((ComboBox)Field(fileDialog, "fileNameComboBox")).Text = path;
+                ((Button)Field(fileDialog, "openSaveButton")).PerformClick();
+                return false;
+            }).Where(text => text != fileDialog.Title).ToArray();
+        }
+
+        string Image(string name, int width, int height)
+        {
+            string path = Path.Combine(dir, name);
+            using (var bitmap = new Bitmap(width, height))
+                bitmap.Save(path, ImageFormat.Png);
+            return path;
+        }
+
+        static byte[] Box(string type, byte[] content)
+        {
+            byte[] size = BitConverter.GetBytes(8 + content.Length).Reverse().ToArray();
+            return size.Concat(Encoding.ASCII.GetBytes(type)).Concat(content).ToArray();
+        }
+
+        /// <summary>The smallest MP4 TagLib reads: a file type and a movie header with a time scale of 1000.</summary>
+        string Video()
+        {
+            string path = Path.Combine(dir, "clip.mp4");
+            byte[] mvhd = new byte[100];
+            mvhd[14] = 0x03;
+            mvhd[15] = 0xE8;
+            File.WriteAllBytes(path, Box("ftyp", Encoding.ASCII.GetBytes("isom\0\0\0\0isom")).Concat(Box("moov", Box("mvhd", mvhd))).ToArray());
+            return path;
+        }
+
+        [Fact]
+        public void NewProjectThroughTheWizardIsStoredAndItsVideoTagged()
+        {
+            string video = Video();
+            string banner = Image("banner.png", 2048, 1152), profile = Image("profile.png", 98, 98), thumbnail = Image("thumbnail.png", 640, 480);
+            using (var form = new YoutubeForm())
+            {
+                form.Show();
+                Find(form, "tbname").Text = "Bakery video";
+                Find(form, "cbbusinessname").Text = "Bakery";
+                Find(form, "tbAddress").Text = "1 Main St";
+                Find(form, "tbPhone").Text = "555";
+                Find(form, "tbMapsurl").Text = "https://maps.example/bakery";
+                Find(form, "tbWeburl").Text = "https://bakery.example";
+                Press(form, "buttonNext");
+                Find(form, "tbKeyword").Text = "Bakery";
+                Find(form, "tbLocations").Text = "Austin";
+                Press(form, "button5");
+                Assert.Equal("Bakery in Austin | Bakery near me in Austin\r\nhttps://maps.example/bakery\r\n\r\nBakery\r\n1 Main St\r\nPhone: 555\r\n\r\nhttps://bakery.example\r\n\r\n\r\n",
+                    Find(form, "tbvideodescription").Text);
+                Assert.Empty(Pick(form, "openFileDialog2", "button3", video));
+                ((ComboBox)Find(form, "cbaccounts")).SelectedIndex = 0;
+                Press(form, "buttonNext");
+                Assert.Empty(Pick(form, "openFileDialog1", "button1", banner));
+                Press(form, "buttonNext");
+                Assert.Empty(Pick(form, "openFileDialog1", "button4", profile));
+                Press(form, "buttonNext");
+                Assert.Empty(Pick(form, "openFileDialog1", "btbrowsethumbnail", thumbnail));
+                Func<string, string> size = path => string.Format("Size: {0:0.00}Mb", new FileInfo(path).Length / 1048576.0);
+                Assert.Equal(new[] { size(banner), "Pixels: 2048x1152", size(profile), "Pixels: 98x98", size(thumbnail), "Pixels: 640x480" },
+                    new[] { "lbbannerzize", "lbbannerresolution", "lbprofilepicturesize", "lbprofileresolution", "lbthumbnailsize", "lbthumbnailesolution" }.Select(l => Find(form, l).Text));
+                Assert.Equal(Color.Green, Find(form, "lbbannerresolution").ForeColor);
+                Press(form, "buttonFinish");
+                Assert.False(form.Visible);
+            }
+
+            DataManager.Project p = NewMachine.Start().GetProjectList().Single();
+            Assert.Equal(new object[] { "Bakery video", (long)ProjectType.YoutubeVideoWithChannel, ProjectStatus.Preparation, "Bakery in Austin##Bakery near me in Austin", "Bakery", account.ToString(), video, banner, profile, thumbnail },
+                new object[] { p.name, p.type, p.status, p.title, p.businessname, p.accounts, p.videourls, p.imageurls, p.directions, p.thumbnailimage });
+            using (TagLib.File tagged = TagLib.File.Create(video))
+            {
+                Assert.Equal(new object[] { "Bakery in Austin", "Bakery near me in Austin", (uint)DateTime.Now.Year, p.body.Trim() },
+                    new object[] { tagged.Tag.Title, tagged.Tag.Subtitle, tagged.Tag.Year, tagged.Tag.Comment });
+            }
+        }
+    }
+}
