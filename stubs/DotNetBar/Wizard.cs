@@ -100,6 +100,14 @@ namespace DevComponents.DotNetBar
                 page.OnAfterPageDisplayed(new WizardPageChangeEventArgs(page, old, source));
         }
 
+        /// <summary>The designer sets the first page's title after adding it, so its header is shown here.</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            caption.Text = selected?.PageTitle;
+            description.Text = selected?.PageDescription;
+        }
+
         private void UpdateButtons()
         {
             int i = WizardPages.IndexOf(selected);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -43,16 +44,22 @@ namespace GMBSnap.Tests
             return form.Controls.Find(name, true)[0];
         }
 
-        static void Press(Form form, string name)
+        static void Click(Form form, string name)
         {
             ((Button)Find(form, name)).PerformClick();
+        }
+
+        /// <summary>Clicks a button, answering the messages it shows; gives their texts.</summary>
+        static List<string> Press(Form form, string name)
+        {
+            return Dialogs.Answer(() => Click(form, name));
         }
 
         /// <summary>Presses a Browse button and picks the file in the dialog it opens; gives the messages shown.</summary>
         static string[] Pick(Form form, string dialog, string button, string path)
         {
             var fileDialog = (FileDialog)Field(form, dialog);
-            return Dialogs.Answer(() => Press(form, button), f =>
+            return Dialogs.Answer(() => Click(form, button), f =>
             {
                 if (f != Field(fileDialog, "form")) return true;
                 ((ComboBox)Field(fileDialog, "fileNameComboBox")).Text = path;
@@ -100,25 +107,25 @@ namespace GMBSnap.Tests
                 Find(form, "tbPhone").Text = "555";
                 Find(form, "tbMapsurl").Text = "https://maps.example/bakery";
                 Find(form, "tbWeburl").Text = "https://bakery.example";
-                Press(form, "buttonNext");
+                Assert.Empty(Press(form, "buttonNext"));
                 Find(form, "tbKeyword").Text = "Bakery";
                 Find(form, "tbLocations").Text = "Austin";
-                Press(form, "button5");
+                Assert.Empty(Press(form, "button5"));
                 Assert.Equal("Bakery in Austin | Bakery near me in Austin\r\nhttps://maps.example/bakery\r\n\r\nBakery\r\n1 Main St\r\nPhone: 555\r\n\r\nhttps://bakery.example\r\n\r\n\r\n",
                     Find(form, "tbvideodescription").Text);
                 Assert.Empty(Pick(form, "openFileDialog2", "button3", video));
                 ((ComboBox)Find(form, "cbaccounts")).SelectedIndex = 0;
-                Press(form, "buttonNext");
+                Assert.Empty(Press(form, "buttonNext"));
                 Assert.Empty(Pick(form, "openFileDialog1", "button1", banner));
-                Press(form, "buttonNext");
+                Assert.Empty(Press(form, "buttonNext"));
                 Assert.Empty(Pick(form, "openFileDialog1", "button4", profile));
-                Press(form, "buttonNext");
+                Assert.Empty(Press(form, "buttonNext"));
                 Assert.Empty(Pick(form, "openFileDialog1", "btbrowsethumbnail", thumbnail));
                 Func<string, string> size = path => string.Format("Size: {0:0.00}Mb", new FileInfo(path).Length / 1048576.0);
                 Assert.Equal(new[] { size(banner), "Pixels: 2048x1152", size(profile), "Pixels: 98x98", size(thumbnail), "Pixels: 640x480" },
                     new[] { "lbbannerzize", "lbbannerresolution", "lbprofilepicturesize", "lbprofileresolution", "lbthumbnailsize", "lbthumbnailesolution" }.Select(l => Find(form, l).Text));
                 Assert.Equal(Color.Green, Find(form, "lbbannerresolution").ForeColor);
-                Press(form, "buttonFinish");
+                Assert.Empty(Press(form, "buttonFinish"));
                 Assert.False(form.Visible);
             }
 
@@ -129,6 +136,84 @@ namespace GMBSnap.Tests
             {
                 Assert.Equal(new object[] { "Bakery in Austin", "Bakery near me in Austin", (uint)DateTime.Now.Year, p.body.Trim() },
                     new object[] { tagged.Tag.Title, tagged.Tag.Subtitle, tagged.Tag.Year, tagged.Tag.Comment });
+            }
+        }
+
+        [Fact]
+        public void MainWindowOpensTheWizardForANewProjectAndForEditingOne()
+        {
+            string banner = Image("banner.png", 2048, 1152), profile = Image("profile.png", 98, 98), thumbnail = Image("thumbnail.png", 640, 480);
+            Globals.datamanager.AddProject(new DataManager.Project
+            {
+                name = "Bakery video", type = (long)ProjectType.YoutubeVideoWithChannel, status = ProjectStatus.Failed, keywords = "Bakery", locations = "Austin",
+                title = "Best bakery in Austin##Fresh bread", body = "Fresh bread", accounts = account.ToString(), videourls = Video(), imageurls = banner, directions = profile, thumbnailimage = thumbnail
+            });
+            NewMachine.Start();
+            string[] loaded = null;
+            List<string> messages = null;
+            try
+            {
+                Globals.haspro = Globals.hasyoutube = true;
+                using (var main = new MainForm())
+                {
+                    main.Show();
+                    ToolStripItemCollection buttons = ((ToolStrip)main.Controls["toolStrip1"]).Items;
+                    Assert.Equal(new[] { "YoutubeForm" }, Dialogs.Answer(() => buttons["btnNewYoutube"].PerformClick()));
+                    Dialogs.Answer(() => buttons["btnEditProject"].PerformClick(), f =>
+                    {
+                        if (!(f is YoutubeForm) || loaded != null) return true;
+                        loaded = new[] { "tbTitle1", "tbTitle2", "cbaccounts", "lbbannerresolution", "lbprofileresolution", "lbthumbnailesolution" }.Select(n => Find(f, n).Text).ToArray();
+                        Find(f, "tbTitle2").Text = "Bread near me in Austin";
+                        messages = Dialogs.Answer(() =>
+                        {
+                            for (int page = 0; page < 4; page++)
+                                Click(f, "buttonNext");
+                            Click(f, "buttonFinish");
+                        });
+                        return true;
+                    });
+                }
+            }
+            finally
+            {
+                Globals.haspro = Globals.hasyoutube = false;
+            }
+
+            Assert.Equal(new[] { "Best bakery in Austin", "Fresh bread", "owner@example.com", "Pixels: 2048x1152", "Pixels: 98x98", "Pixels: 640x480" }, loaded);
+            Assert.Empty(messages);
+            DataManager.Project p = NewMachine.Start().GetProjectList().Single();
+            Assert.Equal(new object[] { "Best bakery in Austin##Bread near me in Austin", ProjectStatus.Failed, (long)ProjectType.YoutubeVideoWithChannel, banner, profile, thumbnail },
+                new object[] { p.title, p.status, p.type, p.imageurls, p.directions, p.thumbnailimage });
+        }
+
+        [Fact]
+        public void WizardRefusesASmallBannerReportsAnUnreachableEditorAndSkipsToTheThumbnailForAnExistingChannel()
+        {
+            using (var form = new YoutubeForm())
+            {
+                form.Show();
+                // No content server here: the upload goes to a closed local port, not to the outside host.
+                typeof(YoutubeForm).GetField("serverdomain", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, "127.0.0.1");
+                Find(form, "tbname").Text = "Bakery video";
+                Assert.Empty(Press(form, "buttonNext"));
+                Find(form, "tbKeyword").Text = "Bakery";
+                Find(form, "tbvideofile").Text = Video();
+                Find(form, "tbvideodescription").Text = "Fresh bread";
+                ((ComboBox)Find(form, "cbaccounts")).SelectedIndex = 0;
+                Assert.Empty(Press(form, "buttonNext"));
+                Pick(form, "openFileDialog1", "button1", Image("banner.png", 1024, 576));
+                Assert.Equal(Color.Red, Find(form, "lbbannerresolution").ForeColor);
+
+                Assert.Equal(new[] { "Please make sure that banner Image is at least 2048x1152 pixels", "Unable to edit image" },
+                    Press(form, "buttonNext").Concat(Press(form, "button2")));
+                var wizard = (DevComponents.DotNetBar.Wizard)Find(form, "wizard1");
+                Assert.Same(Field(form, "wizardPage3"), wizard.SelectedPage);
+                Assert.False(Directory.Exists(Path.Combine(NewMachine.Folder, "images")));
+
+                Assert.Empty(Press(form, "buttonBack"));
+                Find(form, "tbChannelname").Text = "Bakery channel";
+                Assert.Empty(Press(form, "buttonNext"));
+                Assert.Same(Field(form, "wizardPage8"), wizard.SelectedPage);
             }
         }
     }
