@@ -142,6 +142,13 @@ namespace GMBSnap
                         form.ShowDialog(this);
                     }
                     break;
+                case ProjectType.YoutubeVideoWithChannel:
+                    using (YoutubeForm form = new YoutubeForm())
+                    {
+                        form.SetProject(project);
+                        form.ShowDialog(this);
+                    }
+                    break;
             }
         }
 
@@ -156,6 +163,14 @@ namespace GMBSnap
         private void btnNewSites_Click(object sender, EventArgs e)
         {
             using (SitesForm form = new SitesForm())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
+        private void btnNewYoutube_Click(object sender, EventArgs e)
+        {
+            using (YoutubeForm form = new YoutubeForm())
             {
                 form.ShowDialog(this);
             }
