@@ -11,7 +11,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
-using DataManager;
+using static GMBSnap.DataManager;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;
 using OpenQA.Selenium.Firefox;
@@ -97,7 +97,7 @@ namespace GMBSnap
 
 
             // Each account gets a profile folder named after its email under this root.
-            string profilepath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\ObreNo\\GMBSnap\\";
+            string profilepath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Alex Obdator\\GMBSnap\\";
             // Firefox applies user.js over prefs.js on every start, so removing it stops settings
             // left from an earlier run from overriding the profile. A missing file is fine, but a
             // missing account folder throws.
@@ -113,10 +113,10 @@ namespace GMBSnap
             FirefoxOptions option = new FirefoxOptions();
             
 
-            // Only ProxyIP decides whether a proxy is used, but the address itself comes from
-            // account.proxy and is used for both HTTP and SSL. A null ProxyIP is not equal to "",
-            // so it takes the proxy branch.
-            if (account.ProxyIP != "")
+            // ProxyIP decides whether a proxy is used (Globals.LOCALIP means a direct connection),
+            // but the address itself comes from account.proxy and is used for both HTTP and SSL.
+            // A null ProxyIP is not equal to "", so it takes the proxy branch.
+            if (account.ProxyIP != "" && account.proxy != Globals.LOCALIP)
             {
                 Proxy proxy = new Proxy();
                 proxy.IsAutoDetect = false;
@@ -224,7 +224,7 @@ namespace GMBSnap
             {
                 phantom.Close();
             }
-            string profilepath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\ObreNo\\GMBSnap\\" + account.email;
+            string profilepath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Alex Obdator\\GMBSnap\\" + account.email;
 
             DirectoryInfo di = new DirectoryInfo(profilepath);
 
@@ -344,7 +344,7 @@ namespace GMBSnap
         /// </summary>
         public static bool CreateProfile(string profilename)
         {
-            string profilepath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\ObreNo\\GMBSnap\\";
+            string profilepath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Alex Obdator\\GMBSnap\\";
             string firefoxpath = System.Windows.Forms.Application.StartupPath + "\\Mozilla Firefox\\firefox.exe";
 
             try
@@ -363,6 +363,8 @@ namespace GMBSnap
                 {
                     Directory.CreateDirectory(profilepath + profilename);
                 }
+                // The template ships beside the program; the first profile puts it in the root.
+                if (!File.Exists(profilepath + "prefs.js")) File.Copy(System.Windows.Forms.Application.StartupPath + "\\prefs.js", profilepath + "prefs.js");
                 File.Copy(profilepath + "prefs.js", profilepath + profilename + "\\prefs.js");
             }
             catch (Exception ex)
@@ -1758,7 +1760,7 @@ namespace GMBSnap
                 try
                 {
                     MyHTTP http = new MyHTTP();
-                    string json = http.http.QuickGetStr("https://magiccontent.aldeto.com/gmbserver?email=" + Globals.email + "&operation=getposts");
+                    string json = http.http.QuickGetStr("https://magiccontent.aldeto.example/gmbserver?email=" + Globals.email + "&operation=getposts");
                     GMBServerResponse response = null;
                     response = (GMBServerResponse)JsonConvert.DeserializeObject(json, typeof(GMBServerResponse));
                     foreach (Post post in response.posts)
@@ -2149,7 +2151,7 @@ namespace GMBSnap
                 try
                 {
                     MyHTTP http = new MyHTTP();
-                    string json = http.http.QuickGetStr("https://magiccontent.aldeto.com/gmbserver?email=" + Globals.email + "&operation=getposts");
+                    string json = http.http.QuickGetStr("https://magiccontent.aldeto.example/gmbserver?email=" + Globals.email + "&operation=getposts");
                     GMBServerResponse response = null;
                     response = (GMBServerResponse)JsonConvert.DeserializeObject(json, typeof(GMBServerResponse));
                     foreach (Post post in response.posts)
@@ -2821,7 +2823,7 @@ namespace GMBSnap
                 if (null != phantom)
                 {
                     Screenshot ss = phantom.GetScreenshot();
-                    string screepath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\ObreNo\\GMBSnap\\screenshots\\";
+                    string screepath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\Alex Obdator\\GMBSnap\\screenshots\\";
                     if (!Directory.Exists(screepath))
                     {
                         Directory.CreateDirectory(screepath);

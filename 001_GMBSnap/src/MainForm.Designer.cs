@@ -95,6 +95,7 @@ namespace GMBSnap
             this.btnAccounts.Name = "btnAccounts";
             this.btnAccounts.Text = "Google Accounts";
             this.btnAccounts.Tooltip = "Google Accounts";
+            this.btnAccounts.Click += new System.EventHandler(this.btnAccounts_Click);
             // 
             // btnMediumAccounts
             // 

@@ -105,6 +105,14 @@ namespace GMBSnap
             }
         }
 
+        private void btnAccounts_Click(object sender, EventArgs e)
+        {
+            using (AccountsForm form = new AccountsForm())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
         private void btnDeleteProject_Click(object sender, EventArgs e)
         {
             Int64[] ids = SelectedProjectIds();

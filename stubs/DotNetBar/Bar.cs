@@ -6,6 +6,12 @@ namespace DevComponents.DotNetBar
 {
     public class Bar : ToolStrip, ISupportInitialize
     {
+        public Bar()
+        {
+            // A DotNetBar Bar stays where the designer puts it; a ToolStrip docks at the top.
+            Dock = DockStyle.None;
+        }
+
         public eDotNetBarStyle Style { get; set; }
 
         public void BeginInit()
