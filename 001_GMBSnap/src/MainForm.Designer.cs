@@ -103,6 +103,7 @@ namespace GMBSnap
             this.btnMediumAccounts.Name = "btnMediumAccounts";
             this.btnMediumAccounts.Text = "Medium Accounts";
             this.btnMediumAccounts.Tooltip = "Medium Accounts";
+            this.btnMediumAccounts.Click += new System.EventHandler(this.btnMediumAccounts_Click);
             // 
             // btnNewSites
             // 

@@ -113,6 +113,14 @@ namespace GMBSnap
             }
         }
 
+        private void btnMediumAccounts_Click(object sender, EventArgs e)
+        {
+            using (MediumAccountsForm form = new MediumAccountsForm())
+            {
+                form.ShowDialog(this);
+            }
+        }
+
         private void btnDeleteProject_Click(object sender, EventArgs e)
         {
             Int64[] ids = SelectedProjectIds();

@@ -130,6 +130,7 @@ namespace GMBSnap
             this.selectAllActiveToolStripMenuItem.Name = "selectAllActiveToolStripMenuItem";
             this.selectAllActiveToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
             this.selectAllActiveToolStripMenuItem.Text = "Select All Active";
+            this.selectAllActiveToolStripMenuItem.Visible = false;
             this.selectAllActiveToolStripMenuItem.Click += new System.EventHandler(this.selectAllActiveToolStripMenuItem_Click);
             // 
             // selectAllDisabledToolStripMenuItem
@@ -137,6 +138,7 @@ namespace GMBSnap
             this.selectAllDisabledToolStripMenuItem.Name = "selectAllDisabledToolStripMenuItem";
             this.selectAllDisabledToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
             this.selectAllDisabledToolStripMenuItem.Text = "Select All Disabled";
+            this.selectAllDisabledToolStripMenuItem.Visible = false;
             this.selectAllDisabledToolStripMenuItem.Click += new System.EventHandler(this.selectAllDisabledToolStripMenuItem_Click);
             // 
             // toolStripMenuItem2
@@ -155,12 +157,14 @@ namespace GMBSnap
             // 
             this.toolStripMenuItem3.Name = "toolStripMenuItem3";
             this.toolStripMenuItem3.Size = new System.Drawing.Size(179, 6);
+            this.toolStripMenuItem3.Visible = false;
             // 
             // activateDeactivateToolStripMenuItem
             // 
             this.activateDeactivateToolStripMenuItem.Name = "activateDeactivateToolStripMenuItem";
             this.activateDeactivateToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
             this.activateDeactivateToolStripMenuItem.Text = "Activate";
+            this.activateDeactivateToolStripMenuItem.Visible = false;
             this.activateDeactivateToolStripMenuItem.Click += new System.EventHandler(this.activateDeactivateToolStripMenuItem_Click);
             // 
             // deactivateToolStripMenuItem
@@ -168,6 +172,7 @@ namespace GMBSnap
             this.deactivateToolStripMenuItem.Name = "deactivateToolStripMenuItem";
             this.deactivateToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
             this.deactivateToolStripMenuItem.Text = "Deactivate";
+            this.deactivateToolStripMenuItem.Visible = false;
             this.deactivateToolStripMenuItem.Click += new System.EventHandler(this.deactivateToolStripMenuItem_Click);
             // 
             // resetRunDateToolStripMenuItem
@@ -175,6 +180,7 @@ namespace GMBSnap
             this.resetRunDateToolStripMenuItem.Name = "resetRunDateToolStripMenuItem";
             this.resetRunDateToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
             this.resetRunDateToolStripMenuItem.Text = "Clear Browser Cache";
+            this.resetRunDateToolStripMenuItem.Visible = false;
             this.resetRunDateToolStripMenuItem.Click += new System.EventHandler(this.resetRunDateToolStripMenuItem_Click);
             // 
             // dataGridViewX1

@@ -54,10 +54,8 @@ namespace GMBSnap
         {
 
             dataGridViewX1.AutoGenerateColumns = false;
-            // Only the first MediumAccounts row is bound when the basic edition has more than one
-            // Account. CopyToDataTable throws on an empty sequence, so this branch needs at least
-            // one MediumAccounts row.
-            if (Globals.hasbasic && Globals.datamanager.dsdata.Accounts.Count > 1)
+            // Only the first MediumAccounts row is bound when the basic edition has more than one.
+            if (Globals.hasbasic && Globals.datamanager.dsdata.MediumAccounts.Count > 1)
             {
                 // The grid binds to a detached copy here, so dataset changes reach it only when
                 // LoadItems runs again.
@@ -301,9 +299,9 @@ namespace GMBSnap
         {
             foreach (DataRowView dr in grid_datatable.DefaultView)
             {
-                // Column index 7 receives the tick. AcceptChanges marks each row unchanged, so
+                // The ch column receives the tick. AcceptChanges marks each row unchanged, so
                 // ticking is not kept as a pending edit.
-                dr[7] = true;
+                dr["ch"] = true;
                 dr.Row.AcceptChanges();
 
             }
@@ -311,7 +309,11 @@ namespace GMBSnap
 
         private void unSelectAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
-          
+            foreach (DataRowView dr in grid_datatable.DefaultView)
+            {
+                dr["ch"] = false;
+                dr.Row.AcceptChanges();
+            }
         }
 
         private void selectAllActiveToolStripMenuItem_Click(object sender, EventArgs e)

@@ -57,6 +57,22 @@ namespace GMBSnap.Tests
             return form;
         }
 
+        /// <summary>
+        /// Presses a main window button that opens a list; gives the titles of the dialogs seen
+        /// and the rows the list held.
+        /// </summary>
+        internal static Tuple<string[], int> OpenFromMainWindow(string button)
+        {
+            using (var main = new MainForm())
+            {
+                main.Show();
+                int rows = -1;
+                var seen = Dialogs.Answer(() => ((ToolStrip)main.Controls["toolStrip1"]).Items[button].PerformClick(),
+                    dialog => { rows = Grid(dialog).Rows.Count; return true; });
+                return Tuple.Create(seen.ToArray(), rows);
+            }
+        }
+
         [Fact]
         public void AccountsButtonOpensTheListOfStoredAccounts()
         {
@@ -65,15 +81,7 @@ namespace GMBSnap.Tests
             Globals.haspro = true;
             try
             {
-                using (var main = new MainForm())
-                {
-                    main.Show();
-                    int rows = -1;
-                    var seen = Dialogs.Answer(() => ((ToolStrip)main.Controls["toolStrip1"]).Items["btnAccounts"].PerformClick(),
-                        dialog => { rows = Grid(dialog).Rows.Count; return true; });
-                    Assert.Equal(new[] { "Accounts List" }, seen);
-                    Assert.Equal(1, rows);
-                }
+                Assert.Equal(Tuple.Create(new[] { "Accounts List" }, 1), OpenFromMainWindow("btnAccounts"));
             }
             finally
             {
