@@ -97,6 +97,7 @@ namespace GMBSnap
             this.btnAccounts.Name = "btnAccounts";
             this.btnAccounts.Text = "Google Accounts";
             this.btnAccounts.Tooltip = "Google Accounts";
+            this.btnAccounts.Click += new System.EventHandler(this.btnAccounts_Click);
             // 
             // btnMediumAccounts
             // 
@@ -104,6 +105,7 @@ namespace GMBSnap
             this.btnMediumAccounts.Name = "btnMediumAccounts";
             this.btnMediumAccounts.Text = "Medium Accounts";
             this.btnMediumAccounts.Tooltip = "Medium Accounts";
+            this.btnMediumAccounts.Click += new System.EventHandler(this.btnMediumAccounts_Click);
             // 
             // btnNewSites
             // 

@@ -14,6 +14,9 @@ namespace GMBSnap
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An error that no handler catches is shown and the program goes on, as Windows' own
+            // dialog lets it; Mono would end the program.
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message);
             Globals.LoadConfiguration();
             Globals.datamanager = new DataManager();
             Globals.datamanager.LoadDB();
