@@ -155,6 +155,7 @@ namespace GMBSnap
             this.btnStart.Name = "btnStart";
             this.btnStart.Text = "Start";
             this.btnStart.Tooltip = "Start";
+            this.btnStart.Click += new System.EventHandler(this.btnStart_Click);
             // 
             // btnStop
             // 
@@ -162,6 +163,7 @@ namespace GMBSnap
             this.btnStop.Name = "btnStop";
             this.btnStop.Text = "Stop";
             this.btnStop.Tooltip = "Stop";
+            this.btnStop.Click += new System.EventHandler(this.btnStop_Click);
             // 
             // btnExit
             // 

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
@@ -65,11 +66,11 @@ namespace GMBSnap
         }
 
         /// <summary>
-        /// The ids of the chosen projects in the grid.
+        /// The ids of the chosen projects, in the grid's order.
         /// </summary>
         private Int64[] SelectedProjectIds()
         {
-            return dataGridViewX1.SelectedRows.Cast<DataGridViewRow>()
+            return dataGridViewX1.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index)
                 .Select(r => ((dsMain.ProjectsRow)((System.Data.DataRowView)r.DataBoundItem).Row).id)
                 .ToArray();
         }
@@ -190,6 +191,116 @@ namespace GMBSnap
             {
                 form.ShowDialog(this);
             }
+        }
+
+        /// <summary>
+        /// Runs the chosen projects one after another on a worker thread; the Google tasks reach
+        /// this form through Invoke.
+        /// </summary>
+        private void btnStart_Click(object sender, EventArgs e)
+        {
+            Int64[] ids = SelectedProjectIds();
+            if (ids.Length == 0 || Globals.taskisrunning) return;
+            Globals.taskisrunning = true;
+            Globals.stopsubmitter = false;
+            Thread runner = new Thread(() => RunProjects(ids));
+            runner.IsBackground = true;
+            runner.Start();
+        }
+
+        /// <summary>
+        /// The run stops before its next account.
+        /// </summary>
+        private void btnStop_Click(object sender, EventArgs e)
+        {
+            Globals.stopsubmitter = true;
+        }
+
+        private void RunProjects(Int64[] ids)
+        {
+            try
+            {
+                foreach (Int64 id in ids)
+                {
+                    if (Globals.stopsubmitter) break;
+                    RunProject(Globals.datamanager.GetProject(id));
+                }
+            }
+            finally
+            {
+                Globals.taskisrunning = false;
+            }
+        }
+
+        /// <summary>
+        /// Each active account of the project does the tasks of the project's type in its own
+        /// browser session. The project ends Completed, or Failed with the errors met.
+        /// </summary>
+        private void RunProject(DataManager.Project project)
+        {
+            Globals.prevlink = "";
+            SetStatus(project.project_id, ProjectStatus.Running, "");
+            string message = "";
+            // SitesForm stores the ids as ",id,id", YoutubeForm as "id".
+            foreach (string id in project.accounts.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (Globals.stopsubmitter)
+                {
+                    message += "Stopped. ";
+                    break;
+                }
+                DataManager.Account account = Globals.datamanager.GetAccount(Convert.ToInt64(id));
+                if (account == null || account.isactive == 0) continue;
+                Google google = null;
+                try
+                {
+                    google = new Google(account, project);
+                    if (!RunTasks(google, project))
+                    {
+                        message += account.email + ": the Google task did not complete. ";
+                    }
+                }
+                catch (Exception ex)
+                {
+                    message += account.email + ": " + ex.Message + " ";
+                }
+                finally
+                {
+                    if (google != null) google.Close();
+                }
+            }
+            SetStatus(project.project_id, message == "" ? ProjectStatus.Completed : ProjectStatus.Failed, message.Trim());
+        }
+
+        private static bool RunTasks(Google google, DataManager.Project project)
+        {
+            switch ((ProjectType)project.type)
+            {
+                case ProjectType.GoogleSites:
+                    string link = google.CreateSite(project);
+                    return link != null && google.DoWebmasterTools(link, project) && google.DoAnalytics(link, project);
+                case ProjectType.YoutubeVideoWithChannel:
+                    return google.UploadVideo(project) != null;
+                case ProjectType.GoogleMaps:
+                    return google.CreateMap(project);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Stores the outcome on the UI thread, where the grid shows it. The tasks may have written
+        /// to the project meanwhile, so it is read again.
+        /// </summary>
+        private void SetStatus(Int64 id, int status, string message)
+        {
+            Invoke(new MethodInvoker(() =>
+            {
+                DataManager.Project project = Globals.datamanager.GetProject(id);
+                project.status = status;
+                project.message = message;
+                Globals.datamanager.EditProject(project);
+                Globals.datamanager.Save();
+            }));
         }
 
         private void btnExit_Click(object sender, EventArgs e)
