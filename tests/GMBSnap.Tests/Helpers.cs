@@ -65,6 +65,33 @@ namespace GMBSnap.Tests
         }
     }
 
+    /// <summary>
+    /// The local services stand-in on a free port, with the program's requests sent to it.
+    /// </summary>
+    public sealed class LocalServices : IDisposable
+    {
+        readonly Services.Server server;
+
+        public LocalServices()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            Port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            server = new Services.Server(Port, Path.Combine(Path.GetDirectoryName(typeof(Services.Server).Assembly.Location), "data"));
+            server.Start();
+            Environment.SetEnvironmentVariable(Services.Server.Variable, "http://127.0.0.1:" + Port);
+        }
+
+        public int Port { get; }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable(Services.Server.Variable, null);
+            server.Dispose();
+        }
+    }
+
     [CollectionDefinition("machine")]
     public class MachineCollection : ICollectionFixture<NewMachine>
     {

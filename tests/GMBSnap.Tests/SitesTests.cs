@@ -116,6 +116,32 @@ namespace GMBSnap.Tests
         }
 
         [Fact]
+        public void SpinButtonsOpenTheRewriterFromMarDllAndOkPutsItsTextBack()
+        {
+            // The rewriter reads its data beside MAR.dll, in the program's folder.
+            MagicArticleRewriter.MainWindow.apppath = Application.StartupPath;
+            using (var form = new SitesForm())
+            {
+                form.Show();
+                Find<TextBox>(form, "tbTitle").Text = "Fresh bread";
+                Find<TextBox>(form, "tbbody").Text = "We bake bread.";
+                string seenText = null;
+                Func<string, string, string[]> spin = (button, spun) => Dialogs.Answer(() => Press(form, button), dialog =>
+                {
+                    var article = (RichTextBox)dialog.GetType().GetField("rtbArticle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog);
+                    seenText = article.Text;
+                    article.Text = spun;
+                    ((Button)dialog.Controls.Find("button1", true).Single()).PerformClick();
+                    return false;
+                }).ToArray();
+                Assert.Single(spin("buttonX4", "{Fresh|Warm} bread"));
+                Assert.Equal("Fresh bread", seenText.Replace("∙", ""));
+                Assert.Single(spin("buttonX2", "We {bake|make} bread."));
+                Assert.Equal(new[] { "{Fresh|Warm} bread", "We {bake|make} bread." }, new[] { Find<TextBox>(form, "tbTitle").Text, Find<TextBox>(form, "tbbody").Text });
+            }
+        }
+
+        [Fact]
         public void NextRefusesAnArticleWithoutTitleOrBody()
         {
             NewMachine.Start();

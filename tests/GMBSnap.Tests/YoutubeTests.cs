@@ -140,6 +140,46 @@ namespace GMBSnap.Tests
         }
 
         [Fact]
+        public void BusinessSearchFillsTheDetailsAndTheBannerIsEditedOnline()
+        {
+            using (var services = new LocalServices())
+            using (var form = new YoutubeForm())
+            {
+                form.Show();
+                var business = (ComboBox)Find(form, "cbbusinessname");
+                business.Text = "bakery in Springfield";
+                Assert.Empty(Press(form, "buttonX1"));
+                business.DroppedDown = false;
+                business.SelectedIndex = 1;
+                Application.DoEvents();
+                Assert.Equal(new[] { "Corner Crust Bakery", "9 Lincoln Avenue, Springfield, IL 62702, USA", "+1 217-555-0178", "https://cornercrust.example/", "Springfield" },
+                    new[] { "tbname", "tbAddress", "tbPhone", "tbWeburl", "tbLocations" }.Select(name => Find(form, name).Text));
+                Assert.Empty(Press(form, "buttonNext"));
+                Find(form, "tbKeyword").Text = "Bakery";
+                Find(form, "tbvideofile").Text = Video();
+                Find(form, "tbvideodescription").Text = "Fresh bread";
+                ((ComboBox)Find(form, "cbaccounts")).SelectedIndex = 0;
+                Assert.Empty(Press(form, "buttonNext"));
+                Pick(form, "openFileDialog1", "button1", Image("banner.png", 2048, 1152));
+
+                // The editor page's Save: a caption and a new size for the uploaded image.
+                Assert.Equal(new[] { "Edit Image - Bakery in Springfield" }, Dialogs.Answer(() => Click(form, "button2"), dialog =>
+                {
+                    using (var web = new System.Net.WebClient())
+                    {
+                        web.Headers["X-Original-Host"] = "magiccontent.aldeto.example";
+                        web.UploadValues("http://127.0.0.1:" + services.Port + "/gmbserver/editor", new System.Collections.Specialized.NameValueCollection
+                            { { "image", ((BrowserForm)dialog).imgurl }, { "text", "Fresh" }, { "width", "2560" }, { "height", "1440" } });
+                    }
+                    return true;
+                }));
+                using (var edited = System.Drawing.Image.FromFile(Path.Combine(NewMachine.Folder, "images", "banners", "Bakery in Springfield.png")))
+                    Assert.Equal(new Size(2560, 1440), edited.Size);
+                Assert.Equal("Pixels: 2560x1440", Find(form, "lbbannerresolution").Text);
+            }
+        }
+
+        [Fact]
         public void MainWindowOpensTheWizardForANewProjectAndForEditingOne()
         {
             string banner = Image("banner.png", 2048, 1152), profile = Image("profile.png", 98, 98), thumbnail = Image("thumbnail.png", 640, 480);
