@@ -52,6 +52,7 @@ namespace GMBSnap
             // toolStrip1
             // 
             this.toolStrip1.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.Top;
             this.toolStrip1.Items.AddRange(new DevComponents.DotNetBar.BaseItem[] {
             this.btnRegister,
             this.btnSettings,
@@ -67,7 +68,7 @@ namespace GMBSnap
             this.btnExit});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
-            this.toolStrip1.Size = new System.Drawing.Size(1028, 33);
+            this.toolStrip1.Size = new System.Drawing.Size(1200, 33);
             this.toolStrip1.Stretch = true;
             this.toolStrip1.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.toolStrip1.TabIndex = 0;
@@ -193,7 +194,7 @@ namespace GMBSnap
             this.dataGridViewX1.ReadOnly = true;
             this.dataGridViewX1.RowHeadersWidth = 20;
             this.dataGridViewX1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridViewX1.Size = new System.Drawing.Size(1028, 420);
+            this.dataGridViewX1.Size = new System.Drawing.Size(1200, 420);
             this.dataGridViewX1.TabIndex = 1;
             this.dataGridViewX1.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridViewX1_CellFormatting);
             // 
@@ -222,7 +223,7 @@ namespace GMBSnap
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1028, 456);
+            this.ClientSize = new System.Drawing.Size(1200, 456);
             this.Controls.Add(this.dataGridViewX1);
             this.Controls.Add(this.toolStrip1);
             this.Name = "MainForm";
