@@ -74,10 +74,7 @@ namespace GMBSnap.Tests
 
         public LocalServices()
         {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            Port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            Port = NoAnswer.FreePort();
             server = new Services.Server(Port, Path.Combine(Path.GetDirectoryName(typeof(Services.Server).Assembly.Location), "data"));
             server.Start();
             Environment.SetEnvironmentVariable(Services.Server.Variable, "http://127.0.0.1:" + Port);
@@ -89,6 +86,34 @@ namespace GMBSnap.Tests
         {
             Environment.SetEnvironmentVariable(Services.Server.Variable, null);
             server.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Sends every request through a proxy on a closed local port, so that no answer comes and
+    /// nothing leaves the machine.
+    /// </summary>
+    public sealed class NoAnswer : IDisposable
+    {
+        readonly System.Net.IWebProxy before = System.Net.WebRequest.DefaultWebProxy;
+
+        public NoAnswer()
+        {
+            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("127.0.0.1", FreePort());
+        }
+
+        public static int FreePort()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            System.Net.WebRequest.DefaultWebProxy = before;
         }
     }
 

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 using static GMBSnap.Tests.AccountsTests;
@@ -58,12 +56,7 @@ namespace GMBSnap.Tests
         {
             NewMachine.Start();
             Add("writer");
-            var closed = new TcpListener(IPAddress.Loopback, 0);
-            closed.Start();
-            IWebProxy before = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)closed.LocalEndpoint).Port);
-            closed.Stop();
-            try
+            using (new NoAnswer())
             {
                 using (var form = Open())
                 {
@@ -93,10 +86,6 @@ namespace GMBSnap.Tests
                     Assert.Equal(new[] { "Medium Edit Account", "No answer from Medium" }, edited);
                     Assert.True(nameLocked);
                 }
-            }
-            finally
-            {
-                WebRequest.DefaultWebProxy = before;
             }
             DataManager.MediumAccount stored = NewMachine.Start().GetMediumAccountsList().Single();
             Assert.Equal(new[] { "writer", "token-writer", "id-writer" }, new[] { stored.name, stored.accesstoken, stored.userid });

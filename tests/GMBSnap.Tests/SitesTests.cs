@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -163,16 +161,10 @@ namespace GMBSnap.Tests
         public void GenerateArticleWithoutAnAnswerSaysSoAndKeepsTheArticle()
         {
             NewMachine.Start();
-            // Every request goes through a proxy on a closed local port, so no answer comes.
-            var closed = new TcpListener(IPAddress.Loopback, 0);
-            closed.Start();
-            int port = ((IPEndPoint)closed.LocalEndpoint).Port;
-            closed.Stop();
-            IWebProxy proxy = WebRequest.DefaultWebProxy;
-            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
             Globals.hasmedium = true;
             try
             {
+                using (new NoAnswer())
                 using (var form = new SitesForm())
                 {
                     form.Show();
@@ -200,7 +192,6 @@ namespace GMBSnap.Tests
             }
             finally
             {
-                WebRequest.DefaultWebProxy = proxy;
                 Globals.hasmedium = false;
             }
         }
