@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 namespace GMBSnap
@@ -40,6 +41,19 @@ namespace GMBSnap
         public void EditMode()
         {
             textBoxEmail.ReadOnly = true;
+        }
+
+        /// <summary>
+        /// OK needs an email: the account's profile folder is named by it, and Delete removes that folder.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (DialogResult == DialogResult.OK && Email == "")
+            {
+                MessageBox.Show("Please enter email");
+                e.Cancel = true;
+            }
+            base.OnFormClosing(e);
         }
     }
 }

@@ -117,6 +117,30 @@ namespace GMBSnap.Tests
         }
 
         [Fact]
+        public void AddWithAnEmptyEmailAsksForItAndStoresNothing()
+        {
+            NewMachine.Start();
+            using (var form = Open())
+            {
+                int oks = 0;
+                var seen = Dialogs.Answer(() => Press(form, "toolStripButton4"), dialog =>
+                {
+                    if (!(dialog is EditAccount))
+                        return true;
+                    // OK is pressed after this tick, so that its message box is answered by the next.
+                    if (oks++ == 0)
+                        dialog.BeginInvoke(new Action(((Button)dialog.Controls["buttonOk"]).PerformClick));
+                    else if (Application.OpenForms.Cast<Form>().Last() == dialog)
+                        dialog.DialogResult = DialogResult.Cancel;
+                    return false;
+                });
+                Assert.Contains("Please enter email", seen);
+                Assert.Equal(0, Grid(form).Rows.Count);
+            }
+            Assert.Empty(NewMachine.Start().GetAccountList());
+        }
+
+        [Fact]
         public void EditKeepsTheEmailAndStoresThePasswordAndProxy()
         {
             NewMachine.Start();
