@@ -10,14 +10,15 @@ namespace MagicArticleRewriter
 			InitializeComponent();
 		}
 		
+		// Lines end in "\r\n", as in the Windows edit box; Mono's text box ends a typed line in "\n".
 		public string word
 		{
-			get { return tbWord.Text; }
+			get { return tbWord.Text.Replace("\r\n", "\n").Replace("\n", "\r\n"); }
 		}
 		
 		public string anchor
 		{
-			get { return tbAnchor.Text; }
+			get { return tbAnchor.Text.Replace("\r\n", "\n").Replace("\n", "\r\n"); }
 		}
 		
 		public void SetLabelText(string text)

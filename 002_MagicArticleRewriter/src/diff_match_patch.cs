@@ -4,14 +4,15 @@ using System.Linq;
 namespace MagicArticleRewriter
 {
     /// <summary>The diff that the spun figure compares two rewrites with, handed on to the DiffMatchPatch package.</summary>
-    public class diff_match_patch
+    public class diff_match_patch : DiffMatchPatch.diff_match_patch
     {
-        private readonly DiffMatchPatch.diff_match_patch dmp = new DiffMatchPatch.diff_match_patch();
-
-        /// <summary>A diff sped up by first matching whole lines, then refined within the changed lines.</summary>
+        /// <summary>A diff of whole lines: each piece is one or more lines, equal or changed.</summary>
         public List<Diff> diff_lineMode(string text1, string text2)
         {
-            return dmp.diff_main(text1, text2, true)
+            object[] lines = diff_linesToChars(text1, text2);
+            List<DiffMatchPatch.Diff> diffs = diff_main((string)lines[0], (string)lines[1], false);
+            diff_charsToLines(diffs, (IList<string>)lines[2]);
+            return diffs
                 .Select(d => new Diff((Operation)System.Enum.Parse(typeof(Operation), d.operation.ToString()), d.text))
                 .ToList();
         }

@@ -381,11 +381,24 @@ namespace GMBSnap.Tests
             PressAnswering(window, "toolStripButton26", f => { Get<TextBox>(f, "tbWord").Text = "http://a.example"; return true; });
             Assert.Equal("<a href=\"http://a.example\">here</a>", box.Text);
             box.Text = "";
-            PressAnswering(window, "toolStripButton31", f => { Get<TextBox>(f, "tbAnchor").Text = "http://youtu.be/x\r\nhttp://youtu.be/y"; return true; });
+            PressAnswering(window, "toolStripButton31", f => { Get<TextBox>(f, "tbAnchor").Text = "http://youtu.be/x\nhttp://youtu.be/y"; return true; });
             Assert.Contains("src=\"{http://www.youtube.com/embed/x|http://www.youtube.com/embed/y}\"", box.Text);
-            box.Text = "";
-            PressAnswering(window, "toolStripButton37", f => { Get<TextBox>(f, "tbAnchor").Text = "one\r\ntwo"; return true; });
-            Assert.Equal("{one|two}", box.Text);
+        }
+
+        [Fact]
+        public void QuickSpinTurnsTypedLinesIntoAGroup()
+        {
+            MainWindow window = Open("A fresh loaf.");
+            Box(window).Select(2, 5);
+            PressAnswering(window, "toolStripButton37", f => { Get<TextBox>(f, "tbAnchor").Text = "fresh\nwarm\nnew"; return true; });
+            Assert.Equal("A {fresh|warm|new} loaf.", Box(window).Text);
+        }
+
+        [Fact]
+        public void SpunFigureOfASpunArticleIsAboveNoneAndAtMostAll()
+        {
+            MainWindow window = Open("{Hello|Hi|Hey} there my {friend|pal|mate}. {Good|Great|Fine} day.");
+            Assert.InRange(int.Parse(Get<ToolStripItem>(window, "lbSpinned").Text.Substring("Spun: ".Length).TrimEnd('%')), 1, 100);
         }
 
         [Fact]
