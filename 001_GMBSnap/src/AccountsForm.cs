@@ -48,6 +48,9 @@ namespace GMBSnap
         private void LoadItems()
         {
             dataGridViewX1.AutoGenerateColumns = false;
+            // Subscribed once however often the grid reloads: a second handler would see the text
+            // the first one cleared and draw every account as active.
+            StateColumn.BeforeCellPaint -= StateColumn_BeforeCellPaint;
             StateColumn.BeforeCellPaint += StateColumn_BeforeCellPaint;
             // The basic edition with more than one stored account shows only the first one, as a
             // copy. For example, 3 accounts give a 1-row table, and marks and Select("ch=true")
@@ -524,9 +527,11 @@ namespace GMBSnap
               == DialogResult.Yes)
             {
                 // Deletes every file and subfolder of the profile except prefs.js, so the profile
-                // settings survive the clearing. The folder must exist, or enumeration throws.
+                // settings survive the clearing. Without an email (the path would be the data
+                // folder itself) or a profile folder there is nothing to clear.
                 var profilepath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Alex Obdator\GMBSnap\" + account.email;
                 var dir = new DirectoryInfo(profilepath);
+                if (string.IsNullOrEmpty(account.email) || !dir.Exists) return;
                 foreach (var file in dir.EnumerateFiles())
                 {
                     if (file.Name == "prefs.js") continue;

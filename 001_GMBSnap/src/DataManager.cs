@@ -399,9 +399,11 @@ namespace  GMBSnap
                     }
 
                     // Reloading discards the pending Accounts and Projects changes. After a failed
-                    // save, those in-memory tables match the database again.
+                    // save, those in-memory tables match the database again, and any other error
+                    // goes on to the caller, which would otherwise take the save as done.
                     AccountsAdapter.Fill(dsdata.Accounts);
                     ProjectsAdapter.Fill(dsdata.Projects);
+                    if (!e.Message.Contains("readonly ")) throw;
                 }
             }
         }

@@ -44,9 +44,13 @@ namespace GMBSnap
 
             HttpResponse res = new HttpResponse();
             success = res.LoadTaskResult(task);
+            // No answer, or an error status without a result (not found, request denied), gives
+            // the empty business.
+            if (!success) return gmb;
 
             JObject o = (JObject)JsonConvert.DeserializeObject(res.BodyStr);
             JToken result = o["result"];
+            if (result == null) return gmb;
 
             if (result["name"] != null)
                 gmb.name = result["name"].ToString();
@@ -82,7 +86,7 @@ namespace GMBSnap
 
             JToken address_components = result["address_components"];
 
-            foreach (var item in address_components)
+            foreach (var item in address_components ?? new JArray())
             {
                 foreach (var type in item["types"])
                 {
@@ -152,6 +156,8 @@ namespace GMBSnap
 
             HttpResponse res = new HttpResponse();
             success = res.LoadTaskResult(task);
+            // No answer gives no businesses.
+            if (!success) return businesses;
 
             JObject o = (JObject)JsonConvert.DeserializeObject(res.BodyStr);
             JToken results = o["results"];

@@ -299,7 +299,15 @@ namespace GMBSnap
                 project.status = status;
                 project.message = message;
                 Globals.datamanager.EditProject(project);
-                Globals.datamanager.Save();
+                try
+                {
+                    Globals.datamanager.Save();
+                }
+                catch (Exception ex)
+                {
+                    // A save the store refuses is shown, and the run goes on.
+                    MessageBox.Show(ex.Message);
+                }
             }));
         }
 

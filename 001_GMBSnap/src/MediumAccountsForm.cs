@@ -450,8 +450,10 @@ namespace GMBSnap
             {
 
 
-                // The per-account folder is named after the account's email. If the folder does
-                // not exist, nothing is cleared.
+                // The per-account folder is named after the account's email. Without an account
+                // or an email (the path would be the data folder itself), or if the folder does not
+                // exist, nothing is cleared.
+                if (entity == null || string.IsNullOrEmpty(entity.email)) return;
                 string path = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Alex Obdator\GMBSnap\" + entity.email;
                 DirectoryInfo di = new DirectoryInfo(path);
                 if (!di.Exists) return;

@@ -114,7 +114,7 @@ namespace GMBSnap
 				{
 					text = text + "\r\n" + array2[0];
 				}
-				if (text2 == "")
+				if (i == 0)
 				{
 					text2 = text3;
 				}
@@ -391,10 +391,10 @@ namespace GMBSnap
 				string[] array = this.tbLinks.Text.Split(new string[]
 				{
 					"\r\n"
-				}, StringSplitOptions.RemoveEmptyEntries);
-				// Anchors keep empty lines so a blank anchor stays paired with its link. Links
-				// beyond the anchor count are stored without "|", e.g. links "a","b" with anchor
-				// "x" give "a|x\r\nb".
+				}, StringSplitOptions.None);
+				// Anchors keep empty lines so a blank anchor stays paired with its link; a blank
+				// link line is skipped with the anchor on its line. Links beyond the anchor count
+				// are stored without "|", e.g. links "a","b" with anchor "x" give "a|x\r\nb".
 				string[] array2 = this.tbAnchors.Text.Split(new string[]
 				{
 					"\r\n"
@@ -405,6 +405,10 @@ namespace GMBSnap
 				{
 					string text2 = array[i];
 					num++;
+					if (text2 == "")
+					{
+						continue;
+					}
 					bool flag3 = num < array2.Length;
 					if (flag3)
 					{
@@ -518,6 +522,7 @@ namespace GMBSnap
 				this.tbTitle.Text = gPTForm.Title;
 				this.tbbody.Text = gPTForm.Body;
 			}
+			gPTForm.Dispose();
 		}
 		
 		protected override void Dispose(bool disposing)

@@ -163,29 +163,58 @@ namespace GMBSnap.Tests
             Assert.Equal(new object[] { "a@example.com", "new", "10.0.0.2:3128:u:p" }, new object[] { stored.email, stored.password, stored.proxy });
         }
 
+        /// <summary>
+        /// The icon each row's state is drawn with, once the form's handlers have run: true for the
+        /// active icon (check2), false for the inactive one (delete2).
+        /// </summary>
+        static bool[] ActiveIcons(AccountsForm form)
+        {
+            var icons = (ImageList)typeof(AccountsForm).GetField("imageList2", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+            foreach (int icon in new[] { 2, 3 })
+            {
+                var bitmap = new System.Drawing.Bitmap(16, 16);
+                using (var g = System.Drawing.Graphics.FromImage(bitmap))
+                    g.Clear(icon == 2 ? System.Drawing.Color.Green : System.Drawing.Color.Red);
+                icons.Images[icon] = bitmap;
+            }
+            var column = (DevComponents.DotNetBar.Controls.DataGridViewLabelXColumn)Grid(form).Columns["StateColumn"];
+            var drawn = new bool[Grid(form).Rows.Count];
+            EventHandler<DevComponents.DotNetBar.Controls.BeforeCellPaintEventArgs> seen = (s, e) => drawn[e.RowIndex] = ((System.Drawing.Bitmap)column.Image).GetPixel(8, 8).G > 100;
+            column.BeforeCellPaint += seen;
+            Grid(form).Refresh();
+            column.BeforeCellPaint -= seen;
+            return drawn;
+        }
+
         [Fact]
         public void DeleteRemovesTheChosenOrMarkedAccountsWithTheirProfileFolders()
         {
             NewMachine.Start();
-            foreach (string email in new[] { "a@example.com", "b@example.com", "c@example.com" })
+            foreach (string email in new[] { "a@example.com", "b@example.com", "c@example.com", "d@example.com" })
             {
-                Add(email, 1);
+                Add(email, email == "d@example.com" ? 0 : 1);
                 Directory.CreateDirectory(Path.Combine(Profile(email), "cache2"));
             }
             using (var form = Open())
             {
                 Choose(form, 1);
                 Assert.Equal(new[] { "Do you want to delete selected Account?" }, Yes(() => Press(form, "toolStripButton3")));
-                Assert.Equal(2, Grid(form).Rows.Count);
+                Assert.Equal(3, Grid(form).Rows.Count);
                 Assert.False(Directory.Exists(Profile("b@example.com")));
                 Assert.True(Directory.Exists(Profile("a@example.com")));
+
+                // Deleting the marked ones reloads the grid; the inactive account keeps its icon.
+                Choose(form, 1);
+                Press(form, "chooseSelectedToolStripMenuItem");
+                Yes(() => Press(form, "toolStripButton3"));
+                Assert.Equal(new[] { true, false }, ActiveIcons(form));
 
                 Press(form, "selectAllToolStripMenuItem");
                 Yes(() => Press(form, "toolStripButton3"));
                 Assert.Equal(0, Grid(form).Rows.Count);
             }
             Assert.Empty(NewMachine.Start().GetAccountList());
-            Assert.False(Directory.Exists(Profile("a@example.com")) || Directory.Exists(Profile("c@example.com")));
+            Assert.False(Directory.Exists(Profile("a@example.com")) || Directory.Exists(Profile("c@example.com")) || Directory.Exists(Profile("d@example.com")));
         }
 
         [Fact]
@@ -222,10 +251,14 @@ namespace GMBSnap.Tests
             Directory.CreateDirectory(Path.Combine(profile, "cache2", "entries"));
             File.WriteAllText(Path.Combine(profile, "prefs.js"), "// Mozilla User Preferences");
             File.WriteAllText(Path.Combine(profile, "cookies.sqlite"), "");
+            Add("b@example.com", 1);
             using (var form = Open())
             {
                 Choose(form, 0);
                 Yes(() => Press(form, "resetRunDateToolStripMenuItem"));
+                // An account without a profile folder has nothing to clear.
+                Choose(form, 1);
+                Assert.Equal(new[] { "Do you want to clear browser cache?" }, Yes(() => Press(form, "resetRunDateToolStripMenuItem")));
             }
             Assert.Equal(new[] { "prefs.js" }, Directory.GetFileSystemEntries(profile).Select(Path.GetFileName));
         }

@@ -34,6 +34,23 @@ namespace GMBSnap.Tests
         }
 
         [Fact]
+        public void ASaveTheStoreRefusesReachesTheCallerAndTheTablesShowTheStore()
+        {
+            DataManager dm = NewMachine.Start();
+            long id = dm.AddAccount(new DataManager.Account { email = "a@example.com", password = "p1", proxy = "" }).id;
+            // Another copy of the program deletes the account meanwhile.
+            DataManager other = NewMachine.Start();
+            other.DeleteAccount(id);
+            other.Save();
+
+            DataManager.Account edit = dm.GetAccount(id);
+            edit.password = "p2";
+            dm.EditAccount(edit);
+            Assert.ThrowsAny<System.Data.DBConcurrencyException>(() => dm.Save());
+            Assert.Null(dm.GetAccount(id));
+        }
+
+        [Fact]
         public void BasicEditionListsOnlyTheFirstAccount()
         {
             DataManager dm = NewMachine.Start();

@@ -30,6 +30,11 @@ namespace GMBSnap.Tests
                 new[] { gmb.phone, gmb.websiteurl, gmb.city, gmb.zip, gmb.country, gmb.administrative_area_level_1, gmb.administrative_area_level_2, gmb.global_code });
             // A town without a locality gives its postal town as the city.
             Assert.Equal("Bristol", GMBSearch.getDetails(GMBSearch.Search("harbour bakery").Single().place_id).city);
+            // A place the service doesn't know, and lookups that get no answer, give nothing.
+            Assert.Null(GMBSearch.getDetails("unknown").name);
+            Environment.SetEnvironmentVariable(Services.Server.Variable, "http://127.0.0.1:" + NoAnswer.FreePort());
+            Assert.Empty(GMBSearch.Search("bakery in Springfield"));
+            Assert.Null(GMBSearch.getDetails(found[1].place_id).name);
         }
 
         [Fact]

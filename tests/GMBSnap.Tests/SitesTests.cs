@@ -65,8 +65,9 @@ namespace GMBSnap.Tests
                 Find<TextBox>(form, "tbbody").Text = "Fresh bread\r\n\r\nEvery day";
                 Press(form, "buttonNext");
                 // Typed under Mono, lines end in "\n" alone.
-                Find<TextBox>(form, "tbLinks").Text = "http://a.example\nhttp://b.example\nhttp://c.example";
-                Find<TextBox>(form, "tbAnchors").Text = "bread\n";
+                // A blank line in both boxes keeps the pairs side by side.
+                Find<TextBox>(form, "tbLinks").Text = "http://a.example\n\nhttp://b.example\nhttp://c.example";
+                Find<TextBox>(form, "tbAnchors").Text = "bread\n\ncake";
                 Press(form, "buttonNext");
                 Find<TextBox>(form, "tbVideoUrls").Text = "https://youtu.be/x1\r\nhttps://youtu.be/x2";
                 Press(form, "buttonNext");
@@ -78,7 +79,7 @@ namespace GMBSnap.Tests
             });
 
             DataManager.Project p = NewMachine.Start().GetProjectList().Single();
-            Assert.Equal(new object[] { 2L, 0, "{Best|Top} bakery", "Fresh bread\r\n\r\nEvery day", "http://a.example|bread\r\nhttp://b.example|\r\nhttp://c.example", "https://youtu.be/x1\r\nhttps://youtu.be/x2", "," + b },
+            Assert.Equal(new object[] { 2L, 0, "{Best|Top} bakery", "Fresh bread\r\n\r\nEvery day", "http://a.example|bread\r\nhttp://b.example|cake\r\nhttp://c.example", "https://youtu.be/x1\r\nhttps://youtu.be/x2", "," + b },
                 new object[] { p.type, p.status, p.title, p.body, p.keywords, p.videourls, p.accounts });
             Assert.Contains(p.name, new[] { "Best bakery", "Top bakery" });
         }
@@ -89,7 +90,7 @@ namespace GMBSnap.Tests
             DataManager dm = NewMachine.Start();
             long a = dm.AddAccount(new DataManager.Account { email = "a@example.com", proxy = "" }).id;
             dm.AddAccount(new DataManager.Account { email = "b@example.com", proxy = "" });
-            dm.AddProject(new DataManager.Project { type = 2, name = "Bakery", title = "Bakery", body = "Bread", keywords = "http://a.example|bread\r\nhttp://b.example", videourls = "https://youtu.be/x1", accounts = "," + a });
+            dm.AddProject(new DataManager.Project { type = 2, name = "Bakery", title = "Bakery", body = "Bread", keywords = "http://a.example|\r\nhttp://b.example|bread\r\nhttp://c.example", videourls = "https://youtu.be/x1", accounts = "," + a });
 
             FromMainWindow(main =>
             {
@@ -97,7 +98,7 @@ namespace GMBSnap.Tests
                 ((ToolStripItem)((ToolStrip)main.Controls["toolStrip1"]).Items["btnEditProject"]).PerformClick();
             }, form =>
             {
-                Assert.Equal(new[] { "http://a.example\r\nhttp://b.example", "bread\r\n", "https://youtu.be/x1" },
+                Assert.Equal(new[] { "http://a.example\r\nhttp://b.example\r\nhttp://c.example", "\r\nbread\r\n", "https://youtu.be/x1" },
                     new[] { "tbLinks", "tbAnchors", "tbVideoUrls" }.Select(n => Find<TextBox>(form, n).Text));
                 Assert.Equal(new[] { "b@example.com" }, Find<ListBox>(form, "lbavailable").Items.Cast<object>().Select(o => o.ToString()));
                 Find<TextBox>(form, "tbbody").Text = "Bread and cakes";
@@ -109,7 +110,7 @@ namespace GMBSnap.Tests
             });
 
             DataManager.Project p = NewMachine.Start().GetProjectList().Single();
-            Assert.Equal(new[] { "Bread and cakes", "http://a.example|bread\r\nhttp://b.example|", "," + a + "," + (a + 1) },
+            Assert.Equal(new[] { "Bread and cakes", "http://a.example|\r\nhttp://b.example|bread\r\nhttp://c.example|", "," + a + "," + (a + 1) },
                 new[] { p.body, p.keywords, p.accounts });
         }
 

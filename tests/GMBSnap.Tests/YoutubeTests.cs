@@ -176,6 +176,16 @@ namespace GMBSnap.Tests
                 using (var edited = System.Drawing.Image.FromFile(Path.Combine(NewMachine.Folder, "images", "banners", "Bakery in Springfield.png")))
                     Assert.Equal(new Size(2560, 1440), edited.Size);
                 Assert.Equal("Pixels: 2560x1440", Find(form, "lbbannerresolution").Text);
+
+                // The profile picture's editor gets the profile picture, not the file browsed last.
+                Assert.Empty(Press(form, "buttonNext"));
+                Pick(form, "openFileDialog1", "button4", Image("profile.png", 98, 98));
+                Assert.Empty(Press(form, "buttonNext"));
+                Pick(form, "openFileDialog1", "btbrowsethumbnail", Image("thumbnail.png", 640, 480));
+                Assert.Empty(Press(form, "buttonBack"));
+                Dialogs.Answer(() => Click(form, "bteditprofilepicture"));
+                using (var edited = System.Drawing.Image.FromFile(Path.Combine(NewMachine.Folder, "images", "profiles", "Bakery in Springfield.png")))
+                    Assert.Equal(new Size(98, 98), edited.Size);
             }
         }
 
