@@ -4,6 +4,7 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Collections;
 using System.Linq;
+using System.Windows.Forms;
 	
 namespace MagicArticleRewriter
 {
@@ -36,7 +37,8 @@ namespace MagicArticleRewriter
 		public void LoadSyn()
 		{
             // OpenOrCreate makes a first run create an empty file. Deserializing it fails, and the
-            // catch leaves syndb as it was.
+            // catch leaves syndb as it was. A file with words that can't be read is shown, and
+            // adding no longer saves, so the words in it are not written over.
             FileStream fs = new FileStream(MainWindow.apppath + "\\mar.woc", FileMode.OpenOrCreate, FileAccess.Read);
             try
             {
@@ -48,8 +50,14 @@ namespace MagicArticleRewriter
                     cstr = (Hashtable)bf.Deserialize(fs);
                     syndb = cstr;
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    if (fs.Length > 0)
+                    {
+                        autosave = false;
+                        MessageBox.Show(ex.Message);
+                    }
+                }
             }
             finally
             { fs.Close(); }
@@ -79,9 +87,9 @@ namespace MagicArticleRewriter
 			if (syndb.ContainsKey(key))
 			{
 				// vals is read before value is appended, so both loops below cover only key's
-				// earlier synonyms.
+				// earlier synonyms; an empty list from addword gives none.
 				string v = syndb[key].ToString();
-				string[] vals = v.Split('|');
+				string[] vals = v.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
 				int vcount = vals.Count();
 				addvalue(key, value);
 				// Only a word not yet listed is given key and key's earlier synonyms; a word

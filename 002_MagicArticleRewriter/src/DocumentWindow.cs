@@ -288,6 +288,7 @@ using System.Web;
                 article = rtbArticle.Text;
                 tmp_mc = regspunNew.Matches(article);
                 article = "";
+                int end = 0;
                 ArrayList spinOptions_r = new ArrayList();
                 for (int j = 0; j < tmp_mc.Count; j++)
                 {
@@ -313,10 +314,12 @@ using System.Web;
                         if (spin_s.Substring(k, 1) == "}")
                             flag = false;
                     }
-                    // The rebuilt article is the concatenation of one option per top-level group.
-                    article = article + spinOptions_r[rd.Next(0, spinOptions_r.Count)];
+                    // The rebuilt article is the text between the top-level groups with one option
+                    // of each group in its place.
+                    article = article + rtbArticle.Text.Substring(end, tmp_mc[j].Index - end) + spinOptions_r[rd.Next(0, spinOptions_r.Count)];
+                    end = tmp_mc[j].Index + tmp_mc[j].Length;
                 }
-                rtbArticle.Text = article;
+                rtbArticle.Text = article + rtbArticle.Text.Substring(end);
             }            
         }
 
@@ -373,9 +376,9 @@ using System.Web;
                 // With a non-greedy match, "[[city]]" matches "[[city]". Splitting on both
                 // brackets still yields "city".
                 string[] spinOptions = mc[j].ToString().Substring(1, mc[j].ToString().Length - 2).Split(new char[] { '[', ']' }, StringSplitOptions.RemoveEmptyEntries);
-                int id = templates.GetColumnID(spinOptions[0]);
-                // A placeholder with an unknown column is left as it is and does not shift later
-                // indices.
+                int id = spinOptions.Length > 0 ? templates.GetColumnID(spinOptions[0]) : -1;
+                // A placeholder with an unknown column, or an empty "[]", is left as it is and
+                // does not shift later indices.
                 if (id < 0)
                     continue;
                 string templatestr = templates.GetColValue(id, k);
@@ -405,7 +408,7 @@ using System.Web;
             for (int j=0;j<mc.Count;j++)
             {
                 string[] spinOptions = mc[j].ToString().Substring(1, mc[j].ToString().Length - 2).Split(new char[] { '[', ']' }, StringSplitOptions.RemoveEmptyEntries);
-                int id = templates.GetColumnID(spinOptions[0]);
+                int id = spinOptions.Length > 0 ? templates.GetColumnID(spinOptions[0]) : -1;
                 if (id < 0)
                     continue;
                 string templatestr = templates.GetColValue(id, k);

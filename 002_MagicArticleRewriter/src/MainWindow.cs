@@ -241,6 +241,7 @@ namespace MagicArticleRewriter
 				{
 					System.Diagnostics.Process.Start("iexplore.exe","http://www.vendor.example/umanager/mar_update.htm");
 				}
+				return;
 			}
 
 			string m = "#8PS#ZS?_Ac~";
@@ -276,6 +277,7 @@ namespace MagicArticleRewriter
              RergMapstring =RageMapReader.ReadToEnd();
 				} finally {
 					ragMapMem.Close();
+					s.Close();
 				}
 			
 			string[] res=RergMapstring.Split(new string[]{"\r\n"},StringSplitOptions.RemoveEmptyEntries);
@@ -527,19 +529,19 @@ namespace MagicArticleRewriter
 		private string replace_substring(string text,string FindText, string ReplaceText)
 		{
 			string result="";
-			Regex reg=new Regex(@"(?<!\||\{)\b"+FindText+@"\b\b(?!\||\})");
+			Regex reg=new Regex(@"(?<!\||\{)\b"+Regex.Escape(FindText)+@"\b\b(?!\||\})");
 			result=reg.Replace(text,ReplaceText);
 			bool isup =false;
 			if(isUpper(FindText.ToCharArray(0,1)[0]))
 			{
-				reg=new Regex(@"(?<!\||\{)\b"+FindText.Substring(0,1).ToLower()+FindText.Substring(1,FindText.Length-1)+@"\b\b(?!\||\})");
+				reg=new Regex(@"(?<!\||\{)\b"+Regex.Escape(FindText.Substring(0,1).ToLower()+FindText.Substring(1,FindText.Length-1))+@"\b\b(?!\||\})");
 				isup=false;
 				ReplaceText=UpToken(isup,ReplaceText);
 				result=reg.Replace(result,ReplaceText);
 			}
 			else
 			{
-				reg=new Regex(@"(?<!\||\{)\b"+FindText.Substring(0,1).ToUpper()+FindText.Substring(1,FindText.Length-1)+@"\b\b(?!\||\})");
+				reg=new Regex(@"(?<!\||\{)\b"+Regex.Escape(FindText.Substring(0,1).ToUpper()+FindText.Substring(1,FindText.Length-1))+@"\b\b(?!\||\})");
 				isup=true;
 				 ReplaceText=UpToken(isup,ReplaceText);
 				result=reg.Replace(result,ReplaceText);
@@ -709,7 +711,6 @@ namespace MagicArticleRewriter
 		{
 			if(rtbArticle.CanUndo){
 				rtbArticle.Undo();
-				rtbArticle.ClearUndo();
 			}
 		}
 		
@@ -1614,10 +1615,15 @@ namespace MagicArticleRewriter
 					for(int i=0;i<list1.Length;i++)
 					{
 						string[] sent1=list1[i].Split(new char[]{'.','!','?'}, StringSplitOptions.RemoveEmptyEntries);
-						string[] sent2=list2[i].Split(new char[]{'.','!','?'}, StringSplitOptions.RemoveEmptyEntries);
+						// A paragraph or sentence the second article lacks leaves the first one's as it is.
+						string[] sent2=i<list2.Length?list2[i].Split(new char[]{'.','!','?'}, StringSplitOptions.RemoveEmptyEntries):new string[0];
 						for(int j=0;j<sent1.Length;j++)
 						{
-							if(sent1[j].StartsWith("{"))
+							if(j>=sent2.Length)
+							{
+								result=result+sent1[j]+".";
+							}
+							else if(sent1[j].StartsWith("{"))
 							{
 								
 								string temp=sent1[j].Substring(1,sent1[j].Length-2);

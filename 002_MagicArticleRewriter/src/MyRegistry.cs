@@ -18,6 +18,7 @@ namespace MagicArticleRewriter
             }
 
             rk.SetValue(param, value);
+            rk.Close();
         }
 
         /// <summary>
@@ -32,7 +33,7 @@ namespace MagicArticleRewriter
                 {
                     rk = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(rkey);
                 }
-                return rk.GetValue(param);
+                using (rk) return rk.GetValue(param);
             }
             catch (Exception ex)
             {

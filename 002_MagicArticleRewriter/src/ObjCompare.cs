@@ -24,12 +24,12 @@ namespace MagicArticleRewriter
 
         public int Compare(object x, object y)
         {
-            // Only the text before the first '|' is compared, by length; an entry without '|' is
-            // measured whole.
+            // Only the text before the first '|' is compared, by length, shortest first; an entry
+            // without '|' is measured whole.
             string[] s1 = x.ToString().Split('|');
             string[] s2 = y.ToString().Split('|');
 
-            if (s1[0].Length > s2[0].ToString().Length) return 1; else return 0;
+            return s1[0].Length.CompareTo(s2[0].ToString().Length);
         }
     }
 }

@@ -75,12 +75,12 @@ namespace MagicArticleRewriter
         }
 
         /// <summary>
-        /// Words are stored as given, not lowercased, while lookups lowercase the key, so
-        /// capitalised words added here are never found.
+        /// Words are stored lowercased, as lookups and deletes lowercase the key; the group keeps
+        /// the text as given.
         /// </summary>
         public void AddToken(string token)
         {
-            string[] words = token.Split('|');
+            string[] words = token.ToLower().Split('|');
             for (int f = 0; f < words.Count(); f++)
             {
                 // A word already in another group is moved to this group; the old group keeps its

@@ -136,6 +136,11 @@ namespace GMBSnap.Tests
             Box(window).SelectedText = "typed";
             Press(window, "toolStripButton11");
             Assert.Equal("", Box(window).Text);
+            MainWindow fresh = Open("", false);
+            Box(fresh).SelectedText = "typed";
+            Press(fresh, "toolStripButton11");
+            Press(fresh, "toolStripButton10");
+            Assert.Equal("typed", Box(fresh).Text);
         }
 
         [Fact]
@@ -230,6 +235,10 @@ namespace GMBSnap.Tests
             Assert.Equal(document.Articletext, Clipboard.GetText());
             PressAnswering(document, "toolStripButton4", Choose(saved));
             Assert.Equal(document.Articletext, File.ReadAllText(saved).TrimEnd());
+            // Rewriting one level keeps the text around the groups.
+            Box(document).Text = "x {a|{b|c}} y";
+            document.RewriteOne();
+            Assert.Matches("^x (a|\\{b\\|c\\}) y$", document.Articletext);
         }
 
         [Fact]
@@ -293,27 +302,33 @@ namespace GMBSnap.Tests
             {
                 MainWindow.StopwordsfileName = "";
             }
-            MarGlobals.token.AddToken("dog|hound");
-            MainWindow own = Open("a dog");
+            // Own tokens go on shortest first, so a word's own group comes before a phrase's.
+            foreach (string group in new[] { "fresh bread|warm loaf", "fresh|warm", "dog|hound", "cat|kitty" })
+                MarGlobals.token.AddToken(group);
+            MainWindow own = Open("a dog with fresh bread");
             Press(own, "toolStripButton15");
-            Assert.Equal("a {dog|hound}", Box(own).Text);
+            Assert.Equal("a {dog|hound} with {fresh|warm} bread", Box(own).Text);
         }
 
         [Fact]
         public void CombinesArticlesByParagraphsOrSentences()
         {
             MainWindow window = Open("One. Two.\n\nThree.");
-            Func<bool, Func<Form, bool>> second = sentences => f =>
+            Func<bool, string, Func<Form, bool>> second = (sentences, text) => f =>
             {
                 ((Combine_Articles)f).Sentences_mode = sentences;
-                Get<TextBox>(f, "tbSecond").Text = "Uno. Dos.\r\n\r\nTres.";
+                Get<TextBox>(f, "tbSecond").Text = text;
                 return true;
             };
-            PressAnswering(window, "toolStripButton23", second(false));
+            PressAnswering(window, "toolStripButton23", second(false, "Uno. Dos.\r\n\r\nTres."));
             Assert.Equal("{One. Two.|Uno. Dos.}\n\n{Three.|Tres.}", Box(window).Text.Replace("\r", "").TrimEnd());
             Box(window).Text = "One. Two.";
-            PressAnswering(window, "toolStripButton23", second(true));
+            PressAnswering(window, "toolStripButton23", second(true, "Uno. Dos.\r\n\r\nTres."));
             Assert.Equal("{One|Uno}.{ Two| Dos}.", Box(window).Text.TrimEnd());
+            // What the second article lacks stays as the first has it.
+            Box(window).Text = "One. Two.\n\nThree.";
+            PressAnswering(window, "toolStripButton23", second(true, "Uno."));
+            Assert.Equal("{One|Uno}. Two.\n\nThree.", Box(window).Text.Replace("\r", "").TrimEnd());
         }
 
         [Fact]
@@ -329,6 +344,7 @@ namespace GMBSnap.Tests
                 return true;
             });
             Assert.Equal(new[] { "quick" }, MarGlobals.customsyn.getsyn("fast").Cast<string>());
+            Assert.Equal(new[] { "fast" }, MarGlobals.customsyn.getsyn("quick").Cast<string>());
             MarGlobals.token.AddToken("big|large");
             var listed = new List<object>();
             PressAnswering(window, "toolStripButton14", f =>
@@ -342,6 +358,16 @@ namespace GMBSnap.Tests
             });
             Assert.Equal(new object[] { "big|large" }, listed);
             Assert.Null(MarGlobals.token.GetToken("big"));
+        }
+
+        [Fact]
+        public void AnUnreadableCustomSynonymsFileIsShownAndNotWrittenOver()
+        {
+            string file = Path.Combine(folder, "mar.woc");
+            File.WriteAllText(file, "not a word table");
+            Assert.Single(Dialogs.Answer(() => Open("")));
+            MarGlobals.customsyn.addsyn("fast", "quick");
+            Assert.Equal("not a word table", File.ReadAllText(file));
         }
 
         [Fact]
