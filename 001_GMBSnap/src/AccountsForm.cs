@@ -120,6 +120,8 @@ namespace GMBSnap
                     {
                         MessageBox.Show(exx.Message);
                     }
+                    // An account that was not stored gets no profile or sign-in.
+                    return;
                 }
                 if(Google.CreateProfile(account.email)){
                     var ts = new Google(account, null, false,true);
@@ -136,6 +138,7 @@ namespace GMBSnap
                         UseShellExecute = true
                     };
                     var process = Process.Start(startInfo);
+                    process?.Dispose();
                     // Blocks the UI thread for 3 s after the browser is launched.
                     Thread.Sleep(3000);
                 }
@@ -484,6 +487,7 @@ namespace GMBSnap
                     UseShellExecute = true
                 };
                 var process = Process.Start(startInfo);
+                process?.Dispose();
                 // Marked active before the manual sign-in has finished.
                 account.isactive = 1; //allow to login
                 Globals.datamanager.EditAccount(account);

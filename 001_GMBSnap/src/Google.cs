@@ -66,11 +66,10 @@ namespace GMBSnap
         public FirefoxDriver phantom = null;
         private FirefoxDriverService driverService = null;
         /// <summary>
-        /// Captures the text after "&amp;mid=" up to the next '&amp;' or the end. For example,
-        /// "...viewer?hl=en&amp;mid=ABC&amp;ll=1" gives "ABC". The lookbehind needs '&amp;', so a
-        /// mid that is the first query parameter (after '?') gives an empty match.
+        /// Captures the text after "mid=" up to the next '&amp;' or the end, where mid is any query
+        /// parameter. For example, "...viewer?hl=en&amp;mid=ABC&amp;ll=1" gives "ABC".
         /// </summary>
-        Regex midregex = new Regex("(?<=&mid=)[^&]*", RegexOptions.Compiled | RegexOptions.CultureInvariant);
+        Regex midregex = new Regex("(?<=[?&]mid=)[^&]*", RegexOptions.Compiled | RegexOptions.CultureInvariant);
         /// <summary>
         /// Newline-separated post URLs collected by CreateMap and read by PrepareBody. An empty
         /// string means there are none.
@@ -198,6 +197,7 @@ namespace GMBSnap
                             phantom.Manage().Window.Minimize();
                         }
                     }
+                    phantom.Manage().Window.Size = new System.Drawing.Size(1920, 1080);
                     phantom.Manage().Timeouts().ImplicitWait = TimeSpan.FromSeconds(waitmax);
                     wait = new WebDriverWait(phantom, new TimeSpan(0, 0, 30));
                 }
@@ -2023,11 +2023,11 @@ namespace GMBSnap
                 break;
             }
                 bool published = false;
-            // Retries until Publish enables, with no attempt limit. The field is not cleared
-            // between tries, so each try adds three more random characters to what was typed
-            // before.
+            // Retries until Publish enables, with no attempt limit. The field is cleared between
+            // tries, so each try is the base with three new random characters.
             do
             {
+                webaddr.Clear();
                 webaddr.SendKeys(website + CreateRndString(3).ToLower());
                 System.Threading.Thread.Sleep(5000);
                     if (publish.GetAttribute("aria-disabled") != "true")
@@ -2328,7 +2328,7 @@ namespace GMBSnap
             lock (locker)
             {
                 Project project1 = Globals.datamanager.GetProject(project.project_id);
-                if (project1.links == "")
+                if (string.IsNullOrEmpty(project1.links))
                 {
                     project1.links = url;
                 }

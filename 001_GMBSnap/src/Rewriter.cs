@@ -86,11 +86,13 @@ namespace GMBSnap
                 int keywordIndex = text.IndexOf("[keyword]");
                 if (keywordIndex != -1)
                 {
-                    Random RandKeyword = new Random();
-                    // One keyword is picked per call, so every [keyword] in a text gets the same
-                    // entry, though each copy is spun on its own. With keywords null or empty, the
+                    // One keyword is picked per call, from the shared generator so that calls in
+                    // quick succession vary, and every [keyword] in a text gets the same entry,
+                    // though each copy is spun on its own. With keywords null or empty, the
                     // placeholder stays as is.
-                    int keywordNum = RandKeyword.Next(0, keywords.Length);
+                    int keywordNum;
+                    lock (RandString)
+                        keywordNum = RandString.Next(0, keywords.Length);
                     string currkeyword = keywords[keywordNum];
 
                     while (keywordIndex != -1)

@@ -71,6 +71,7 @@ namespace GMBSnap
             RegistryKey usernameKey = Registry.CurrentUser.OpenSubKey(@"Software\GMBSnap\PribeLix\1.0.0.0", true);
             if (usernameKey == null)
                 return null;
+            using (usernameKey)
             if (usernameKey.GetValue("user") != null)
             {
                 return usernameKey.GetValue("user").ToString();
@@ -345,7 +346,7 @@ namespace GMBSnap
                 RegistryKey usernameKey = Registry.CurrentUser.OpenSubKey(rkey, true);
                 if (usernameKey == null)
                     usernameKey = Registry.CurrentUser.CreateSubKey(rkey);
-                return usernameKey.GetValue(param);
+                using (usernameKey) return usernameKey.GetValue(param);
             }
             catch (Exception)
             {

@@ -706,7 +706,9 @@ namespace GMBSnap
                             MessageBox.Show(ex.Message);
 
                         }
-
+                        // The wizard stays open with what was entered.
+                        e.Cancel = true;
+                        return;
                     }
                 }
                 else
