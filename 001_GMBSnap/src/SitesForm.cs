@@ -461,8 +461,7 @@ namespace GMBSnap
 					catch (Exception ex)
 					{
 						// A message containing "readonly" exits the whole application; any other
-						// error is only shown, and the form still closes without the project being
-						// added.
+						// error is shown, and the wizard stays open with what was entered.
 						bool flag7 = ex.Message.Contains("readonly");
 						if (flag7)
 						{
@@ -473,6 +472,8 @@ namespace GMBSnap
 						{
 							MessageBox.Show(ex.Message);
 						}
+						e.Cancel = true;
+						return;
 					}
 				}
 				else
