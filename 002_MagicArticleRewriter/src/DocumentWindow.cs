@@ -287,6 +287,7 @@ using System.Web;
             {
                 article = rtbArticle.Text;
                 tmp_mc = regspunNew.Matches(article);
+                string source = article;
                 article = "";
                 int end = 0;
                 ArrayList spinOptions_r = new ArrayList();
@@ -316,10 +317,10 @@ using System.Web;
                     }
                     // The rebuilt article is the text between the top-level groups with one option
                     // of each group in its place.
-                    article = article + rtbArticle.Text.Substring(end, tmp_mc[j].Index - end) + spinOptions_r[rd.Next(0, spinOptions_r.Count)];
+                    article = article + source.Substring(end, tmp_mc[j].Index - end) + spinOptions_r[rd.Next(0, spinOptions_r.Count)];
                     end = tmp_mc[j].Index + tmp_mc[j].Length;
                 }
-                rtbArticle.Text = article + rtbArticle.Text.Substring(end);
+                rtbArticle.Text = article + source.Substring(end);
             }            
         }
 
