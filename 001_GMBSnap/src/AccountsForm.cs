@@ -532,18 +532,27 @@ namespace GMBSnap
             {
                 // Deletes every file and subfolder of the profile except prefs.js, so the profile
                 // settings survive the clearing. Without an email (the path would be the data
-                // folder itself) or a profile folder there is nothing to clear.
+                // folder itself) or a profile folder there is nothing to clear. What a running
+                // browser holds is left, and the clearing goes on with the rest.
                 var profilepath = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\Alex Obdator\GMBSnap\" + account.email;
                 var dir = new DirectoryInfo(profilepath);
                 if (string.IsNullOrEmpty(account.email) || !dir.Exists) return;
                 foreach (var file in dir.EnumerateFiles())
                 {
                     if (file.Name == "prefs.js") continue;
-                    file.Delete();
+                    try
+                    {
+                        file.Delete();
+                    }
+                    catch { }
                 }
                 foreach (var subDirectory in dir.EnumerateDirectories())
                 {
-                    subDirectory.Delete(true);
+                    try
+                    {
+                        subDirectory.Delete(true);
+                    }
+                    catch { }
                 }
             }
         }

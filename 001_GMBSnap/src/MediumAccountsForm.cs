@@ -461,17 +461,26 @@ namespace GMBSnap
                 foreach (FileInfo file in di.EnumerateFiles())
                 {
                     // Only a top-level prefs.js survives. Subfolders are deleted recursively,
-                    // including anything inside them.
+                    // including anything inside them. What a running browser holds is left, and
+                    // the clearing goes on with the rest.
                     if (file.Name == "prefs.js")
                     {
                         continue;
                     }
 
-                    file.Delete();
+                    try
+                    {
+                        file.Delete();
+                    }
+                    catch { }
                 }
                 foreach (DirectoryInfo subDirectory in di.EnumerateDirectories())
                 {
-                    subDirectory.Delete(true);
+                    try
+                    {
+                        subDirectory.Delete(true);
+                    }
+                    catch { }
                 }
 
             }

@@ -251,16 +251,27 @@ namespace GMBSnap.Tests
             Directory.CreateDirectory(Path.Combine(profile, "cache2", "entries"));
             File.WriteAllText(Path.Combine(profile, "prefs.js"), "// Mozilla User Preferences");
             File.WriteAllText(Path.Combine(profile, "cookies.sqlite"), "");
+            // A file that a running browser holds (here one that can't be deleted) stays.
+            string held = Path.Combine(profile, "parent.lock");
+            File.WriteAllText(held, "");
+            System.Diagnostics.Process.Start("chattr", "+i \"" + held + "\"").WaitForExit();
             Add("b@example.com", 1);
-            using (var form = Open())
+            try
             {
-                Choose(form, 0);
-                Yes(() => Press(form, "resetRunDateToolStripMenuItem"));
-                // An account without a profile folder has nothing to clear.
-                Choose(form, 1);
-                Assert.Equal(new[] { "Do you want to clear browser cache?" }, Yes(() => Press(form, "resetRunDateToolStripMenuItem")));
+                using (var form = Open())
+                {
+                    Choose(form, 0);
+                    Yes(() => Press(form, "resetRunDateToolStripMenuItem"));
+                    // An account without a profile folder has nothing to clear.
+                    Choose(form, 1);
+                    Assert.Equal(new[] { "Do you want to clear browser cache?" }, Yes(() => Press(form, "resetRunDateToolStripMenuItem")));
+                }
             }
-            Assert.Equal(new[] { "prefs.js" }, Directory.GetFileSystemEntries(profile).Select(Path.GetFileName));
+            finally
+            {
+                System.Diagnostics.Process.Start("chattr", "-i \"" + held + "\"").WaitForExit();
+            }
+            Assert.Equal(new[] { "parent.lock", "prefs.js" }, Directory.GetFileSystemEntries(profile).Select(Path.GetFileName).OrderBy(name => name));
         }
 
         [Fact]
