@@ -137,8 +137,7 @@ namespace GMBSnap
 				// Account ids are matched as strings against the comma-separated list, e.g. "3,7"
 				// selects accounts 3 and 7.
 				string text4 = Array.Find<string>(accids, (string element) => element == account.account_id.ToString());
-				bool flag = text4 == null;
-				if (flag)
+				if (text4 == null)
 				{
 					this.lbavailable.Items.Add(account);
 				}
@@ -159,14 +158,12 @@ namespace GMBSnap
 		{
 			try
 			{
-				bool flag = SitesForm.assembly == null;
-				if (flag)
+				if (SitesForm.assembly == null)
 				{
 					SitesForm.assembly = Assembly.LoadFrom(Application.StartupPath + "\\MAR.dll");
 					foreach (Type type in SitesForm.assembly.GetTypes())
 					{
-						bool flag2 = type.FullName.Contains("Globals");
-						if (flag2)
+						if (type.FullName.Contains("Globals"))
 						{
 							SitesForm.ClassObj = Activator.CreateInstance(type);
 							SitesForm.mytype = type;
@@ -181,8 +178,7 @@ namespace GMBSnap
 				object obj = SitesForm.mytype.InvokeMember("Init", BindingFlags.InvokeMethod, null, SitesForm.ClassObj, array);
 				array[0] = txt;
 				obj = SitesForm.mytype.InvokeMember("ShowMar", BindingFlags.InvokeMethod, null, SitesForm.ClassObj, array);
-				bool flag3 = obj != null;
-				if (flag3)
+				if (obj != null)
 				{
 					return obj.ToString();
 				}
@@ -197,8 +193,7 @@ namespace GMBSnap
 		private void buttonX2_Click(object sender, EventArgs e)
 		{
 			string text = this.MAR_Click(this.tbbody.Text);
-			bool flag = text != null;
-			if (flag)
+			if (text != null)
 			{
 				this.tbbody.Text = text;
 			}
@@ -207,8 +202,7 @@ namespace GMBSnap
 		private void buttonX4_Click(object sender, EventArgs e)
 		{
 			string text = this.MAR_Click(this.tbTitle.Text);
-			bool flag = text != null;
-			if (flag)
+			if (text != null)
 			{
 				this.tbTitle.Text = text;
 			}
@@ -234,8 +228,7 @@ namespace GMBSnap
 			{
 				this.btGeneratearticle.Visible = false;
 			}
-			bool flag2 = this.project == null;
-			if (flag2)
+			if (this.project == null)
 			{
 				this.accounts = Globals.datamanager.GetAccountList();
 				this.lbavailable.Items.AddRange(this.accounts.ToArray<DataManager.Account>());
@@ -249,24 +242,20 @@ namespace GMBSnap
 		/// </summary>
 		private void buttonX3_Click(object sender, EventArgs e)
 		{
-			bool flag = this.lbavailable.SelectedItem != null;
-			if (flag)
+			if (this.lbavailable.SelectedItem != null)
 			{
 				this.lbselected.Items.Add(this.lbavailable.SelectedItem);
 				this.lbavailable.Items.Remove(this.lbavailable.SelectedItem);
-				bool flag2 = this.lbavailable.Items.Count > 0;
-				if (flag2)
+				if (this.lbavailable.Items.Count > 0)
 				{
 					this.lbavailable.SelectedIndex = 0;
 				}
-				bool flag3 = this.lbselected.Items.Count > 0;
-				if (flag3)
+				if (this.lbselected.Items.Count > 0)
 				{
 					this.lbselected.SelectedIndex = 0;
 				}
 			}
-			bool flag4 = this.lbavailable.Items.Count == 0;
-			if (flag4)
+			if (this.lbavailable.Items.Count == 0)
 			{
 				this.buttonX3.Enabled = false;
 			}
@@ -274,8 +263,7 @@ namespace GMBSnap
 			{
 				this.buttonX3.Enabled = true;
 			}
-			bool flag5 = this.lbselected.Items.Count == 0;
-			if (flag5)
+			if (this.lbselected.Items.Count == 0)
 			{
 				this.buttonX5.Enabled = false;
 			}
@@ -287,24 +275,20 @@ namespace GMBSnap
 		
 		private void buttonX5_Click(object sender, EventArgs e)
 		{
-			bool flag = this.lbselected.SelectedItem != null;
-			if (flag)
+			if (this.lbselected.SelectedItem != null)
 			{
 				this.lbavailable.Items.Add(this.lbselected.SelectedItem);
 				this.lbselected.Items.Remove(this.lbselected.SelectedItem);
-				bool flag2 = this.lbavailable.Items.Count > 0;
-				if (flag2)
+				if (this.lbavailable.Items.Count > 0)
 				{
 					this.lbavailable.SelectedIndex = 0;
 				}
-				bool flag3 = this.lbselected.Items.Count > 0;
-				if (flag3)
+				if (this.lbselected.Items.Count > 0)
 				{
 					this.lbselected.SelectedIndex = 0;
 				}
 			}
-			bool flag4 = this.lbavailable.Items.Count == 0;
-			if (flag4)
+			if (this.lbavailable.Items.Count == 0)
 			{
 				this.buttonX3.Enabled = false;
 			}
@@ -312,8 +296,7 @@ namespace GMBSnap
 			{
 				this.buttonX3.Enabled = true;
 			}
-			bool flag5 = this.lbselected.Items.Count == 0;
-			if (flag5)
+			if (this.lbselected.Items.Count == 0)
 			{
 				this.buttonX5.Enabled = false;
 			}
@@ -325,18 +308,15 @@ namespace GMBSnap
 		
 		private void wizardPage6_AfterPageDisplayed(object sender, WizardPageChangeEventArgs e)
 		{
-			bool flag = this.lbavailable.Items.Count > 0;
-			if (flag)
+			if (this.lbavailable.Items.Count > 0)
 			{
 				this.lbavailable.SelectedIndex = 0;
 			}
-			bool flag2 = this.lbselected.Items.Count > 0;
-			if (flag2)
+			if (this.lbselected.Items.Count > 0)
 			{
 				this.lbselected.SelectedIndex = 0;
 			}
-			bool flag3 = this.lbavailable.Items.Count == 0;
-			if (flag3)
+			if (this.lbavailable.Items.Count == 0)
 			{
 				this.buttonX3.Enabled = false;
 			}
@@ -344,8 +324,7 @@ namespace GMBSnap
 			{
 				this.buttonX3.Enabled = true;
 			}
-			bool flag4 = this.lbselected.Items.Count == 0;
-			if (flag4)
+			if (this.lbselected.Items.Count == 0)
 			{
 				this.buttonX5.Enabled = false;
 			}
@@ -366,8 +345,7 @@ namespace GMBSnap
 		
 		private void wzAccountsTable_FinishButtonClick(object sender, CancelEventArgs e)
 		{
-			bool flag = this.lbselected.Items.Count == 0;
-			if (flag)
+			if (this.lbselected.Items.Count == 0)
 			{
 				MessageBox.Show("Please select at least one account");
 				e.Cancel = true;
@@ -375,8 +353,7 @@ namespace GMBSnap
 			else
 			{
 				DataManager.Project project = null;
-				bool flag2 = this.project != null;
-				if (flag2)
+				if (this.project != null)
 				{
 					project = this.project;
 				}
@@ -409,13 +386,11 @@ namespace GMBSnap
 					{
 						continue;
 					}
-					bool flag3 = num < array2.Length;
-					if (flag3)
+					if (num < array2.Length)
 					{
 						text2 = text2 + "|" + array2[num];
 					}
-					bool flag4 = text == "";
-					if (flag4)
+					if (text == "")
 					{
 						text += text2;
 					}
@@ -441,8 +416,7 @@ namespace GMBSnap
 				foreach (object obj in this.lbselected.Items)
 				{
 					DataManager.Account account = (DataManager.Account)obj;
-					bool flag5 = project.accounts != null;
-					if (flag5)
+					if (project.accounts != null)
 					{
 						project.accounts = project.accounts + "," + account.account_id.ToString();
 					}
@@ -451,8 +425,7 @@ namespace GMBSnap
 						project.accounts = account.account_id.ToString();
 					}
 				}
-				bool flag6 = this.project == null;
-				if (flag6)
+				if (this.project == null)
 				{
 					try
 					{
@@ -462,8 +435,7 @@ namespace GMBSnap
 					{
 						// A message containing "readonly" exits the whole application; any other
 						// error is shown, and the wizard stays open with what was entered.
-						bool flag7 = ex.Message.Contains("readonly");
-						if (flag7)
+						if (ex.Message.Contains("readonly"))
 						{
 							MessageBox.Show("Please make sure that you run GMB Snap as Administrator");
 							Application.Exit();
@@ -492,8 +464,7 @@ namespace GMBSnap
 		/// </summary>
 		private void wzArtcliePage_NextButtonClick(object sender, CancelEventArgs e)
 		{
-			bool flag = this.tbTitle.Text.Trim() == "";
-			if (flag)
+			if (this.tbTitle.Text.Trim() == "")
 			{
 				this.tbTitle.Focus();
 				MessageBox.Show("Please enter article title");
@@ -501,8 +472,7 @@ namespace GMBSnap
 			}
 			else
 			{
-				bool flag2 = this.tbbody.Text.Trim() == "";
-				if (flag2)
+				if (this.tbbody.Text.Trim() == "")
 				{
 					this.tbbody.Focus();
 					MessageBox.Show("Please enter article body");
@@ -517,8 +487,7 @@ namespace GMBSnap
 		private void button1_Click(object sender, EventArgs e)
 		{
 			GPTForm gPTForm = new GPTForm();
-			bool flag = gPTForm.ShowDialog() == DialogResult.OK;
-			if (flag)
+			if (gPTForm.ShowDialog() == DialogResult.OK)
 			{
 				this.tbTitle.Text = gPTForm.Title;
 				this.tbbody.Text = gPTForm.Body;
@@ -528,8 +497,7 @@ namespace GMBSnap
 		
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
