@@ -87,44 +87,44 @@ namespace GMBSnap
 		{
 			this.project = p;
 			this.tbbody.Text = p.body;
-			string text = "";
-			string text2 = "";
+			string links = "";
+			string anchors = "";
 			// Stored keywords hold one "link|anchor" pair per line and are split back into the two
 			// parallel boxes; a line without an anchor adds an empty anchor line.
-			string[] array = p.keywords.Split(new string[]
+			string[] pairs = p.keywords.Split(new string[]
 			{
 				"\r\n"
 			}, StringSplitOptions.RemoveEmptyEntries);
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < pairs.Length; i++)
 			{
-				string[] array2 = array[i].Split(new string[]
+				string[] parts = pairs[i].Split(new string[]
 				{
 					"|"
 				}, StringSplitOptions.RemoveEmptyEntries);
-				string text3 = "";
-				if (array2.Length > 1)
+				string anchor = "";
+				if (parts.Length > 1)
 				{
-					text3 = array2[1];
+					anchor = parts[1];
 				}
-				if (text == "")
+				if (links == "")
 				{
-					text = array2[0];
+					links = parts[0];
 				}
 				else
 				{
-					text = text + "\r\n" + array2[0];
+					links = links + "\r\n" + parts[0];
 				}
 				if (i == 0)
 				{
-					text2 = text3;
+					anchors = anchor;
 				}
 				else
 				{
-					text2 = text2 + "\r\n" + text3;
+					anchors = anchors + "\r\n" + anchor;
 				}
 			}
-			this.tbLinks.Text = text;
-			this.tbAnchors.Text = text2;
+			this.tbLinks.Text = links;
+			this.tbAnchors.Text = anchors;
 			this.tbTitle.Text = p.title;
 			this.tbVideoUrls.Text = p.videourls;
 			string[] accids = this.project.accounts.Split(new char[]
@@ -136,8 +136,7 @@ namespace GMBSnap
 			{
 				// Account ids are matched as strings against the comma-separated list, e.g. "3,7"
 				// selects accounts 3 and 7.
-				string text4 = Array.Find<string>(accids, (string element) => element == account.account_id.ToString());
-				if (text4 == null)
+				if (Array.Find(accids, element => element == account.account_id.ToString()) == null)
 				{
 					this.lbavailable.Items.Add(account);
 				}
@@ -173,14 +172,14 @@ namespace GMBSnap
 				}
 				// The same one-slot array serves both calls: Init is invoked with a null argument
 				// before every ShowMar, which gets the text.
-				object[] array = new object[1];
-				array[0] = null;
-				object obj = SitesForm.mytype.InvokeMember("Init", BindingFlags.InvokeMethod, null, SitesForm.ClassObj, array);
-				array[0] = txt;
-				obj = SitesForm.mytype.InvokeMember("ShowMar", BindingFlags.InvokeMethod, null, SitesForm.ClassObj, array);
-				if (obj != null)
+				object[] args = new object[1];
+				args[0] = null;
+				object result = SitesForm.mytype.InvokeMember("Init", BindingFlags.InvokeMethod, null, SitesForm.ClassObj, args);
+				args[0] = txt;
+				result = SitesForm.mytype.InvokeMember("ShowMar", BindingFlags.InvokeMethod, null, SitesForm.ClassObj, args);
+				if (result != null)
 				{
-					return obj.ToString();
+					return result.ToString();
 				}
 				return null;
 			}
@@ -192,19 +191,19 @@ namespace GMBSnap
 		
 		private void buttonX2_Click(object sender, EventArgs e)
 		{
-			string text = this.MAR_Click(this.tbbody.Text);
-			if (text != null)
+			string spun = this.MAR_Click(this.tbbody.Text);
+			if (spun != null)
 			{
-				this.tbbody.Text = text;
+				this.tbbody.Text = spun;
 			}
 		}
 		
 		private void buttonX4_Click(object sender, EventArgs e)
 		{
-			string text = this.MAR_Click(this.tbTitle.Text);
-			if (text != null)
+			string spun = this.MAR_Click(this.tbTitle.Text);
+			if (spun != null)
 			{
-				this.tbTitle.Text = text;
+				this.tbTitle.Text = spun;
 			}
 		}
 		
@@ -231,7 +230,7 @@ namespace GMBSnap
 			if (this.project == null)
 			{
 				this.accounts = Globals.datamanager.GetAccountList();
-				this.lbavailable.Items.AddRange(this.accounts.ToArray<DataManager.Account>());
+				this.lbavailable.Items.AddRange(this.accounts.ToArray());
 			}
 		}
 		
@@ -365,41 +364,39 @@ namespace GMBSnap
 					project.type = 2L;
 				}
 				project.body = this.tbbody.Text;
-				string[] array = this.tbLinks.Text.Split(new string[]
+				string[] links = this.tbLinks.Text.Split(new string[]
 				{
 					"\r\n"
 				}, StringSplitOptions.None);
 				// Anchors keep empty lines so a blank anchor stays paired with its link; a blank
 				// link line is skipped with the anchor on its line. Links beyond the anchor count
 				// are stored without "|", e.g. links "a","b" with anchor "x" give "a|x\r\nb".
-				string[] array2 = this.tbAnchors.Text.Split(new string[]
+				string[] anchors = this.tbAnchors.Text.Split(new string[]
 				{
 					"\r\n"
 				}, StringSplitOptions.None);
-				string text = "";
-				int num = -1;
-				for (int i = 0; i < array.Length; i++)
+				string keywords = "";
+				for (int i = 0; i < links.Length; i++)
 				{
-					string text2 = array[i];
-					num++;
-					if (text2 == "")
+					string line = links[i];
+					if (line == "")
 					{
 						continue;
 					}
-					if (num < array2.Length)
+					if (i < anchors.Length)
 					{
-						text2 = text2 + "|" + array2[num];
+						line = line + "|" + anchors[i];
 					}
-					if (text == "")
+					if (keywords == "")
 					{
-						text += text2;
+						keywords += line;
 					}
 					else
 					{
-						text = text + "\r\n" + text2;
+						keywords = keywords + "\r\n" + line;
 					}
 				}
-				project.keywords = text;
+				project.keywords = keywords;
 				project.locations = "";
 				project.mapsurl = "";
 				project.locations = "";
@@ -413,9 +410,8 @@ namespace GMBSnap
 				// Starting from "" means every id is appended after a comma, e.g. ",3,7";
 				// SetProject drops the empty entry when reading it back.
 				project.accounts = "";
-				foreach (object obj in this.lbselected.Items)
+				foreach (DataManager.Account account in this.lbselected.Items)
 				{
-					DataManager.Account account = (DataManager.Account)obj;
 					if (project.accounts != null)
 					{
 						project.accounts = project.accounts + "," + account.account_id.ToString();
@@ -486,13 +482,13 @@ namespace GMBSnap
 		/// </summary>
 		private void button1_Click(object sender, EventArgs e)
 		{
-			GPTForm gPTForm = new GPTForm();
-			if (gPTForm.ShowDialog() == DialogResult.OK)
+			GPTForm gptForm = new GPTForm();
+			if (gptForm.ShowDialog() == DialogResult.OK)
 			{
-				this.tbTitle.Text = gPTForm.Title;
-				this.tbbody.Text = gPTForm.Body;
+				this.tbTitle.Text = gptForm.Title;
+				this.tbbody.Text = gptForm.Body;
 			}
-			gPTForm.Dispose();
+			gptForm.Dispose();
 		}
 		
 		protected override void Dispose(bool disposing)
@@ -506,7 +502,7 @@ namespace GMBSnap
 		
 		private void InitializeComponent()
 		{
-			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(SitesForm));
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(SitesForm));
 			this.wizard1 = new Wizard();
 			this.wzArtcliePage = new WizardPage();
 			this.btGeneratearticle = new Button();
@@ -715,7 +711,7 @@ namespace GMBSnap
 			this.wzYoutubePage.Controls.Add(this.tbVideoUrls);
 			this.wzYoutubePage.Location = new Point(7, 72);
 			this.wzYoutubePage.Name = "wzYoutubePage";
-			this.wzYoutubePage.PageDescription = componentResourceManager.GetString("wzYoutubePage.PageDescription");
+			this.wzYoutubePage.PageDescription = resources.GetString("wzYoutubePage.PageDescription");
 			this.wzYoutubePage.PageTitle = "Videos and Images";
 			this.wzYoutubePage.Size = new Size(786, 320);
 			this.wzYoutubePage.Style.CornerType = eCornerType.Square;
@@ -805,7 +801,7 @@ namespace GMBSnap
 			base.ClientSize = new Size(800, 450);
 			base.Controls.Add(this.wizard1);
 			this.DoubleBuffered = true;
-			base.Icon = (Icon)componentResourceManager.GetObject("$this.Icon");
+			base.Icon = (Icon)resources.GetObject("$this.Icon");
 			base.Name = "SitesForm";
 			base.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Site Project Wizard";
