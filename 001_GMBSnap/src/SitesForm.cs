@@ -360,8 +360,8 @@ namespace GMBSnap
 				{
 					// New projects start with status 0 and type 2.
 					project = new DataManager.Project();
-					project.status = 0;
-					project.type = 2L;
+					project.status = ProjectStatus.New;
+					project.type = (long)ProjectType.GoogleSites;
 				}
 				project.body = this.tbbody.Text;
 				string[] links = this.tbLinks.Text.Split(new string[]
