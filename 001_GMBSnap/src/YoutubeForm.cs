@@ -657,7 +657,7 @@ namespace GMBSnap
                     p = new Project();
                     // A newly created project starts in Preparation status. An edited project
                     // keeps its existing status and type.
-                    p.status = (int)ProjectStatus.Preparation;
+                    p.status = ProjectStatus.Preparation;
                     p.type = (long)ProjectType.YoutubeVideoWithChannel;
                 }
 
