@@ -26,7 +26,6 @@ namespace GMBSnap
             {
                 http = new Chilkat.Http();
                 http.UnlockComponent(Globals.http_lic);
-                string HTML = "";
             }
 
             Random rnd = new Random();
@@ -136,7 +135,6 @@ namespace GMBSnap
             {
                 http = new Chilkat.Http();
                 http.UnlockComponent(Globals.http_lic);
-                string HTML = "";
             }
 
             List<GMBBusiness> businesses = new List<GMBBusiness>();
