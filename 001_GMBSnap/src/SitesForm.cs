@@ -358,7 +358,6 @@ namespace GMBSnap
 				}
 				else
 				{
-					// New projects start with status 0 and type 2.
 					project = new DataManager.Project();
 					project.status = ProjectStatus.New;
 					project.type = (long)ProjectType.GoogleSites;
