@@ -18,17 +18,17 @@ namespace MagicArticleRewriter
 
         #endregion
 
-        string[] columnmames;
+        string[] columnnames;
 
         #endregion 
 
         #region SET COLUMN NAMES
 
-        public void SetCoulmnNames(string[] str)
+        public void SetColumnNames(string[] str)
         {
             // New names drop all stored values; SetTemplates rebuilds the per-column lists
             // afterwards.
-            columnmames = str;
+            columnnames = str;
             columns.Clear();
         }
 
@@ -39,9 +39,9 @@ namespace MagicArticleRewriter
         public int Count()
         {
 
-            if (columnmames != null)
+            if (columnnames != null)
             {
-                return columnmames.Length;
+                return columnnames.Length;
             }
             else
             {
@@ -56,9 +56,9 @@ namespace MagicArticleRewriter
         public string getColumnName(int index)
         {
 
-            if (columnmames != null)
+            if (columnnames != null)
             {
-                return columnmames[index];
+                return columnnames[index];
             }
             else
             {
@@ -75,9 +75,9 @@ namespace MagicArticleRewriter
             // The first line is the header; every later line is one row of values.
             string s = al[0].ToString();
 
-            SetCoulmnNames(s.Split(';'));
+            SetColumnNames(s.Split(';'));
 
-            if (columnmames.Length < 1)
+            if (columnnames.Length < 1)
             {
                 MessageBox.Show("The file does not contain keywords data!\r\nThe file should contain lines with Comma(;) delimiter", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -93,7 +93,7 @@ namespace MagicArticleRewriter
                 // and extra fields are dropped.
                 for (int j = 0; j < words.Length; j++)
                 {
-                    AddtoCoulnm(j, words[j]);
+                    AddToColumn(j, words[j]);
                 }
             }
         }
@@ -102,7 +102,7 @@ namespace MagicArticleRewriter
 
         #region ADD TO COLUMN
 
-        public void AddtoCoulnm(int colid, string value)
+        public void AddToColumn(int colid, string value)
         {
             if (colid >= Count() || value == "") return;
            
@@ -141,7 +141,7 @@ namespace MagicArticleRewriter
             // Exact, case-sensitive match; the first equal name wins and -1 means not found.
             for (int i = 0; i < Count(); i++)
             {
-                if (columnmames[i] == column_name)
+                if (columnnames[i] == column_name)
                 {
                     return i;
                 }
