@@ -94,7 +94,7 @@ namespace MagicArticleRewriter
 				addvalue(key, value);
 				// Only a word not yet listed is given key and key's earlier synonyms; a word
 				// already listed keeps its own list.
-				if (!syndb.ContainsKey((value)))
+				if (!syndb.ContainsKey(value))
 				{
 					addvalue(value, key);
 					for (int i = 0; i < vcount; i++)
@@ -147,26 +147,26 @@ namespace MagicArticleRewriter
 
             if (key != value)
             {
-                if (syndb.ContainsKey((key)))
+                if (syndb.ContainsKey(key))
                 {
                     string cstr = syndb[key].ToString();
-                    if (!(cstr.Split('|').Contains(value)))
+                    if (!cstr.Split('|').Contains(value))
                     {
-                        syndb.Remove((key));
+                        syndb.Remove(key);
                         // An empty list comes from addword; this avoids a leading '|'.
                         if (cstr == "")
                         {
-                            syndb.Add((key), (value));
+                            syndb.Add(key, value);
                         }
                         else
                         {
-                            syndb.Add((key), (cstr + "|" + value));
+                            syndb.Add(key, cstr + "|" + value);
                         }
                     }
                 }
                 else
                 {
-                    syndb.Add((key), (value));
+                    syndb.Add(key, value);
                 }
                 if (autosave)
                 {
@@ -223,7 +223,7 @@ namespace MagicArticleRewriter
 
             if (value == "") return;
 
-            if (syndb.ContainsKey((key)))
+            if (syndb.ContainsKey(key))
             {
                 string cstr = syndb[key].ToString();
                 cstr = string.Join("|", cstr.Split('|').Where(s => s != value).ToArray());
@@ -250,10 +250,10 @@ namespace MagicArticleRewriter
 
                 // A list left empty drops the word entirely, unlike addword, which keeps an empty
                 // entry.
-                syndb.Remove((key));
+                syndb.Remove(key);
                 if (cstr != "")
                 {
-                    syndb.Add((key), (cstr));
+                    syndb.Add(key, cstr);
                 }
                 SaveSyn();
             }
@@ -263,9 +263,9 @@ namespace MagicArticleRewriter
 		{
 			// Removes only this entry; other words may still list it as a synonym.
 			key = key.ToLower();
-			if (syndb.ContainsKey((key)))
+			if (syndb.ContainsKey(key))
 			{
-				syndb.Remove((key));
+				syndb.Remove(key);
 				SaveSyn();
 			}
 		}
@@ -273,9 +273,9 @@ namespace MagicArticleRewriter
 		public void addword(string key)
 		{
 			key = key.ToLower();
-			if (!syndb.ContainsKey((key)))
+			if (!syndb.ContainsKey(key))
 			{
-				syndb.Add((key), (""));
+				syndb.Add(key, "");
 				if (autosave)
 					SaveSyn();
 			}
