@@ -99,16 +99,14 @@ namespace MagicArticleRewriter
 					addvalue(value, key);
 					for (int i = 0; i < vcount; i++)
 					{
-						string vv = vals[i];
-						addvalue(value, vv);
+						addvalue(value, vals[i]);
 					}
 				}
 				// With "big" linked to "large", adding "huge" to "big" also appends "huge" to
 				// "large".
 				for (int i = 0; i < vcount; i++)
 				{
-					string vv = vals[i];
-					addvalue(vv, value); 
+					addvalue(vals[i], value);
 				}
 			}
 			else
@@ -123,8 +121,7 @@ namespace MagicArticleRewriter
 					int vcount = vals.Count();
 					for (int i = 0; i < vcount; i++)
 					{
-						string vv = vals[i];
-						addvalue(key, vv);					
+						addvalue(key, vals[i]);
 					}
 				}
 			}
