@@ -218,7 +218,7 @@ using System.Web;
                     for (int i = 0; i < mcs.Count; i++)
                     {
                         Match m = mcs[i];
-                        string b=m.Value.ToString();
+                        string b=m.Value;
                         b = b.Substring(1, b.Length - 2);
                         if (b.Contains("{"))
                         {

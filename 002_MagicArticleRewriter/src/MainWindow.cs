@@ -551,12 +551,12 @@ namespace MagicArticleRewriter
 		
 		private string UpToken(bool isupper, string token)
 		{
-			string[] list=token.ToString().Split(new char[]{'|','{','}'},StringSplitOptions.RemoveEmptyEntries);
+			string[] list=token.Split(new char[]{'|','{','}'},StringSplitOptions.RemoveEmptyEntries);
 			if(isupper)
 			{
 				for(int j=0;j<list.Length;j++)
 				{
-					string tok=list[j].ToString();
+					string tok=list[j];
 					try
 					{
 						list[j]=tok.Substring(0,1).ToUpper()+tok.Substring(1,tok.Length-1);
@@ -571,7 +571,7 @@ namespace MagicArticleRewriter
 			{
 				for(int j=0;j<list.Length;j++)
 				{
-					string tok=list[j].ToString();
+					string tok=list[j];
 					try
 					{
 						list[j]=tok.Substring(0,1).ToLower()+tok.Substring(1,tok.Length-1);
@@ -1006,12 +1006,12 @@ namespace MagicArticleRewriter
 		
 		private string UpToken2(bool isupper, string token)
 		{
-			string[] list=token.ToString().Split(new char[]{'|','{','}'},StringSplitOptions.RemoveEmptyEntries);
+			string[] list=token.Split(new char[]{'|','{','}'},StringSplitOptions.RemoveEmptyEntries);
 			if(isupper)
 			{
 				for(int j=0;j<list.Length;j++)
 				{
-					string tok=list[j].ToString();
+					string tok=list[j];
 					try
 					{
 						list[j]=tok.Substring(0,1).ToUpper()+tok.Substring(1,tok.Length-1);
@@ -1026,7 +1026,7 @@ namespace MagicArticleRewriter
 			{
 				for(int j=0;j<list.Length;j++)
 				{
-					string tok=list[j].ToString();
+					string tok=list[j];
 					try
 					{
 						list[j]=tok.Substring(0,1).ToLower()+tok.Substring(1,tok.Length-1);

@@ -29,7 +29,7 @@ namespace MagicArticleRewriter
             string[] s1 = x.ToString().Split('|');
             string[] s2 = y.ToString().Split('|');
 
-            return s1[0].Length.CompareTo(s2[0].ToString().Length);
+            return s1[0].Length.CompareTo(s2[0].Length);
         }
     }
 }

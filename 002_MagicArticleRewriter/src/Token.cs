@@ -146,7 +146,7 @@ namespace MagicArticleRewriter
                 string[] thes = tokendb[key].ToString().Split('|');
                 for(int f =0; f < thes.Length;f++)
                 {
-                    string thek = thes[f].ToString();
+                    string thek = thes[f];
                     try
                     {
                         // Capitalises the first letter of each entry, e.g. "big|large" becomes
