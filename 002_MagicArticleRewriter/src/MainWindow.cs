@@ -250,8 +250,8 @@ namespace MagicArticleRewriter
 			ZipEntry theEntry;
 			//and read all data of ZIP file into memory
 			
-				System.IO.MemoryStream ragMapMem=new System.IO.MemoryStream();
-				string RergMapstring ="";  // This is where I am accumulating the rageMap
+				System.IO.MemoryStream thesaurusMem=new System.IO.MemoryStream();
+				string thesaurusText ="";  // This is where I am accumulating the thesaurus
 				
 				try {
 
@@ -263,7 +263,7 @@ namespace MagicArticleRewriter
 						size = s.Read(data, 0, data.Length);
 
 						if (size > 0) {
-							ragMapMem.Write(data, 0, size);
+							thesaurusMem.Write(data, 0, size);
 						} else {
 							break;
 						}
@@ -272,15 +272,15 @@ namespace MagicArticleRewriter
 
 				}
 				
-				ragMapMem.Position=0;
-				    StreamReader RageMapReader=new StreamReader(ragMapMem);
-             RergMapstring =RageMapReader.ReadToEnd();
+				thesaurusMem.Position=0;
+				    StreamReader thesaurusReader=new StreamReader(thesaurusMem);
+             thesaurusText =thesaurusReader.ReadToEnd();
 				} finally {
-					ragMapMem.Close();
+					thesaurusMem.Close();
 					s.Close();
 				}
 			
-			string[] res=RergMapstring.Split(new string[]{"\r\n"},StringSplitOptions.RemoveEmptyEntries);
+			string[] res=thesaurusText.Split(new string[]{"\r\n"},StringSplitOptions.RemoveEmptyEntries);
 			if(syninfo==null)
 			{
 				syninfo=new SynInfo();
