@@ -989,7 +989,7 @@ namespace MagicArticleRewriter
 		public void SpinSentence(string sentence)
 		{
 			
-			string[] words=sentence.Split(Convert.ToChar(10));
+			string[] words=sentence.Split('\n');
 			string result="{"+String.Join("|",words).Replace("\r","")+"}";
 			int si=rtbArticle.SelectionStart;
 			rtbArticle.SelectedText=result;
@@ -1287,8 +1287,8 @@ namespace MagicArticleRewriter
 			TextRange.MoveEnd(1,1);
 			if(TextRange.Text!=null)
 			{
-				open_brs=CharOccurs(TextRange.Text,"{"[0]);
-				close_brs=CharOccurs(TextRange.Text,"}"[0]);
+				open_brs=CharOccurs(TextRange.Text,'{');
+				close_brs=CharOccurs(TextRange.Text,'}');
 			}
 			if(open_brs==1 && close_brs==1)
 			{
@@ -1609,9 +1609,9 @@ namespace MagicArticleRewriter
 				{
 					string result="";
 					string text1=rtbArticle.Text;
-					string[] list1=text1.Split(new char[]{Convert.ToChar(10),Convert.ToChar(13)}, StringSplitOptions.RemoveEmptyEntries);
+					string[] list1=text1.Split(new char[]{'\n','\r'}, StringSplitOptions.RemoveEmptyEntries);
 					string text2=ca.GetText();
-					string[] list2=text2.Split(new char[]{Convert.ToChar(10),Convert.ToChar(13)}, StringSplitOptions.RemoveEmptyEntries);
+					string[] list2=text2.Split(new char[]{'\n','\r'}, StringSplitOptions.RemoveEmptyEntries);
 					for(int i=0;i<list1.Length;i++)
 					{
 						string[] sent1=list1[i].Split(new char[]{'.','!','?'}, StringSplitOptions.RemoveEmptyEntries);
@@ -1641,9 +1641,9 @@ namespace MagicArticleRewriter
 				else
 				{
 					string text1=rtbArticle.Text;
-					string[] list1=text1.Split(new char[]{Convert.ToChar(10),Convert.ToChar(13)}, StringSplitOptions.RemoveEmptyEntries);
+					string[] list1=text1.Split(new char[]{'\n','\r'}, StringSplitOptions.RemoveEmptyEntries);
 					string text2=ca.GetText();
-					string[] list2=text2.Split(new char[]{Convert.ToChar(10),Convert.ToChar(13)}, StringSplitOptions.RemoveEmptyEntries);
+					string[] list2=text2.Split(new char[]{'\n','\r'}, StringSplitOptions.RemoveEmptyEntries);
 					if(list1.Length!=list2.Length)
 					{
 						if(MessageBox.Show("Paragraphs count in two articles is not the same\r\n Would you like to combine them?","MAgic Article Rewriter",MessageBoxButtons.YesNo,MessageBoxIcon.Question)==DialogResult.Yes)
@@ -2007,7 +2007,7 @@ namespace MagicArticleRewriter
 			separator.Add(":");
 			separator.Add(";");
 			separator.Add("|");
-			separator.Add(Convert.ToChar(34).ToString());
+			separator.Add("\"");
 			separator.Add("(");
 			separator.Add(")");
 			separator.Add("{");
