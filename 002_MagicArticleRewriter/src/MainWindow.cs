@@ -586,7 +586,7 @@ namespace MagicArticleRewriter
 		
 		private bool isUpper(char ch)
 		{
-			if((int)ch>=65 && (int)ch<=90)
+			if(ch>='A' && ch<='Z')
 				return true;
 			else
 				return false;
