@@ -854,7 +854,6 @@ namespace MagicArticleRewriter
 		private void AddSynonyms_spin(string pSyn)
 		{
 			if(rtbArticle.SelectedText=="") return;
-			string text=rtbArticle.SelectedText;
 			int si=rtbArticle.SelectionStart;
 			
 			rtbArticle.SelectedText=pSyn;
@@ -1280,7 +1279,6 @@ namespace MagicArticleRewriter
 		    object end="}";
 			int open_brs=0;
 			int close_brs=0;
-			bool found=false;
 			int i=TextRange.MoveStartUntil(ref start,-500);
 			int j=TextRange.MoveEndUntil(ref end,500);
 			TextRange.MoveStart(1,-1);
@@ -1293,7 +1291,6 @@ namespace MagicArticleRewriter
 			if(open_brs==1 && close_brs==1)
 			{
 				string pht=TextRange.Text.Substring(0,Math.Abs(i));
-				string pht_subs=TextRange.Text.Substring(Math.Abs(i));
 				int pht_idx=pht.Length-pht.Replace("|","").Length;
 				return pht_idx;
 			}
@@ -1416,7 +1413,6 @@ namespace MagicArticleRewriter
 		
 		public void RewriteOne()
 		{
-			Random rnd=new Random();
 			string text=rtbArticle.Text;
 			Regex reg=new Regex(@"\{[\w|\p{Pc}*|\p{Pd}*|\p{Pf}*|\p{Pi}*|\p{Po}*|?\(\[\)\]|\p{S}*|\p{Z}*]+\}");
 			
@@ -1784,9 +1780,6 @@ namespace MagicArticleRewriter
 		     object end_br = "}";
 		     object start_br="{";
 		     object sentence="∙";
-		     int startl=0;
-		     int endl=0;
-		     bool changed=false;
 		     int j=TextRange.MoveEndUntil(ref end_str,1500);
 		     int i=TextRange.MoveStartUntil(ref start_str,-1500);
 		if(i==0)
@@ -1886,7 +1879,6 @@ namespace MagicArticleRewriter
 		     object end_br = "}";
 		     object start_br="{";
 		     object sentence="∙";
-		     bool changed=false;
 		     int i=TextRange.MoveStartUntil(ref start_str,-1500);
 		     if(i==0)
 		     {
