@@ -22,8 +22,6 @@ namespace MagicArticleRewriter
 		private const int EM_GETOLEINTERFACE = WM_USER + 60;
 		[System.Runtime.InteropServices.DllImport("user32.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
 		private static extern int SendMessage(IntPtr hWnd, int wMsg, IntPtr wParam, IntPtr lParam);
-		[System.Runtime.InteropServices.DllImport("User32.dll")]
-		private static extern short GetAsyncKeyState(System.Windows.Forms.Keys vKey);
 		// convenience
 		protected IntPtr IRichEditOlePtr = IntPtr.Zero;
 		tom.ITextRange TextRange = null;
