@@ -33,7 +33,7 @@ using System.Web;
         /// <summary>
         /// The seed comes from the millisecond part of the clock only, so it is one of 1000 values.
         /// </summary>
-        private static Random RandString = new Random(DateTime.Now.Millisecond);
+        private static Random random = new Random(DateTime.Now.Millisecond);
         private Regex regstartspin = new Regex(@"\{", RegexOptions.Compiled);
         private Regex regmiddlespin = new Regex(@"\|", RegexOptions.Compiled);
         private Regex regendspin = new Regex(@"\}", RegexOptions.Compiled);
@@ -118,9 +118,9 @@ using System.Web;
        /// </summary>
        public static string _Rewrite(string text, bool firstonly)
         {
-            lock (RandString)
+            lock (random)
             {
-                RandString.Next();
+                random.Next();
             }
             if (text == null)
                 return null;
@@ -150,9 +150,9 @@ using System.Web;
                     {
                         // The shared static Random is used from a lock here and at the top of the
                         // method, so every draw goes through this lock.
-                        lock (RandString)
+                        lock (random)
                         {
-                            return(spinOptions[RandString.Next(0, spinOptions.Length)]);
+                            return(spinOptions[random.Next(0, spinOptions.Length)]);
                         }
                     }
                 });
