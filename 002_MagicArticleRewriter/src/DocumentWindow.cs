@@ -164,9 +164,7 @@ using System.Web;
 
         public void Rewrite_spin()
         {
-            string orgartstr = rew_article;
-            string rwartstr = _Rewrite(orgartstr, false);
-            rtbArticle.Text = rwartstr;
+            rtbArticle.Text = _Rewrite(rew_article, false);
         }
 
         internal void ExportArticle(string article)
@@ -269,7 +267,6 @@ using System.Web;
             Regex myReg = new Regex(@"\{[\w|\p{Pc}*|\p{Pd}*|\p{Pf}*|\p{Pi}*|\p{Po}*|\?\(\[\)\]|\p{S}*|\p{Z}*]+\}");
             Regex regspunNew = new Regex(@"\{(?>[^\{\}]+|\{(?<DEPTH>)|\}(?<-DEPTH>))*(?(DEPTH)(?!))\}");
             MatchCollection tmp_mc = myReg.Matches(article);
-            int a = tmp_mc.Count;
             // Each group is cut down to its first option. i holds the total shrink so far, which
             // maps match indices into the shortened text. For example, in "{ab|c} x {d|ef}" the
             // first cut leaves i=4, so the second group at index 9 is found at 5.
@@ -366,7 +363,6 @@ using System.Web;
             rew_article = article;
             rtbArticle.Text = article;
             Rewrite();
-            Random rd = new Random();
             string text = rtbArticle.Text;
             Regex myReg = new Regex(@"\[.*?\]");
             MatchCollection mc = myReg.Matches(text);
