@@ -291,7 +291,7 @@ using System.Web;
                 for (int j = 0; j < tmp_mc.Count; j++)
                 {
                     string spin_s = tmp_mc[j].ToString().Substring(1, tmp_mc[j].ToString().Length-1);
-                    bool flag=false;
+                    bool nested=false;
                     int i = 0;
                     spinOptions_r.Clear();
                     for (int k = 0; k < spin_s.Length; k++)
@@ -299,18 +299,18 @@ using System.Web;
                         // The '|' split is skipped while inside a nested '{', and the last option
                         // ends just before the trailing '}' kept in spin_s. For example,
                         // "{a|{b|c}}" gives "a" and "{b|c}", so the chosen option may still hold
-                        // braces. flag clears at the first '}', so only one nesting level is
+                        // braces. nested clears at the first '}', so only one nesting level is
                         // protected.
-                        if ((spin_s.Substring(k, 1)=="|" && flag==false) || k==spin_s.Length-1)
+                        if ((spin_s.Substring(k, 1)=="|" && nested==false) || k==spin_s.Length-1)
                         {                            
                             string res = spin_s.Substring(i, k - i);
                             spinOptions_r.Add(res);
                             i = k+1;
                         }
                         if (spin_s.Substring(k, 1) == "{")
-                            flag = true;
+                            nested = true;
                         if (spin_s.Substring(k, 1) == "}")
-                            flag = false;
+                            nested = false;
                     }
                     // The rebuilt article is the text between the top-level groups with one option
                     // of each group in its place.
