@@ -42,13 +42,11 @@ namespace MagicArticleRewriter
             FileStream fs = new FileStream(MainWindow.apppath + "\\mar.woc", FileMode.OpenOrCreate, FileAccess.Read);
             try
             {
-                Hashtable cstr = new Hashtable();
                 BinaryFormatter bf = new BinaryFormatter();
                 bf.Binder = new SynBinder();
                 try
                 {
-                    cstr = (Hashtable)bf.Deserialize(fs);
-                    syndb = cstr;
+                    syndb = (Hashtable)bf.Deserialize(fs);
                 }
                 catch (Exception ex)
                 {

@@ -36,15 +36,13 @@ namespace MagicArticleRewriter
             FileStream fs = new FileStream(MainWindow.apppath + @"\mar.token", FileMode.OpenOrCreate, FileAccess.Read);
             try
             {
-                Hashtable thesdb = new Hashtable();
                 BinaryFormatter bf = new BinaryFormatter();
                 bf.Binder = new TokenBinder();
                 try
                 {
                     // The table is replaced only after a full successful read; a corrupt file is
                     // ignored silently.
-                    thesdb = (Hashtable)bf.Deserialize(fs);
-                    tokendb = thesdb;
+                    tokendb = (Hashtable)bf.Deserialize(fs);
                 }
                 catch
                 {
