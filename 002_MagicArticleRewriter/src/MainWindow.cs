@@ -439,20 +439,20 @@ namespace MagicArticleRewriter
 		{
 			if(sw!=null)
 			{
-				ArrayList list2=new ArrayList();
+				ArrayList synonyms=new ArrayList();
 				string word="";
 				string phrase=rtbArticle.SelectedText;
 				int index_ar=0;
 				if(phrase.Contains("{") && phrase.Contains("}"))
 				{
-					string[] list3=phrase.Split(new char[]{'{','|','}'},StringSplitOptions.RemoveEmptyEntries);
-					if(list3.Length>1)
+					string[] options=phrase.Split(new char[]{'{','|','}'},StringSplitOptions.RemoveEmptyEntries);
+					if(options.Length>1)
 					{
-						phrase=list3[0];
-						word=list3[0];
-						list2.AddRange(list3.Skip(1).ToList());
-						list2.Add("----------------");
-						index_ar=list3.Length-1;
+						phrase=options[0];
+						word=options[0];
+						synonyms.AddRange(options.Skip(1).ToList());
+						synonyms.Add("----------------");
+						index_ar=options.Length-1;
 					}
 				}
 				else
@@ -462,8 +462,8 @@ namespace MagicArticleRewriter
 					word=phrase;
 					
 				}
-				ArrayList list=customsyn.getsyn(phrase);
-				ArrayList list1=syninfo.GetSyn(phrase);
+				ArrayList custom=customsyn.getsyn(phrase);
+				ArrayList thesaurus=syninfo.GetSyn(phrase);
 				string tok=token.GetToken(phrase);
 				if(tok!=null)
 				{
@@ -473,25 +473,25 @@ namespace MagicArticleRewriter
 				{
 					sw.ClearToken();
 				}
-				if(list!=null)
+				if(custom!=null)
 				{
-					list2.AddRange(list);
-					list2.Add("----------------");
+					synonyms.AddRange(custom);
+					synonyms.Add("----------------");
 				}
-				if(list1!=null)
+				if(thesaurus!=null)
 				{
-					list2.AddRange(list1);
+					synonyms.AddRange(thesaurus);
 				}
-				if(list2!=null)
+				if(synonyms!=null)
 				{
-					sw.SetSyn(list2);
+					sw.SetSyn(synonyms);
 					if(index_ar>0)
 					{
 						sw.SelectTokens(index_ar);
 					}
 				}
 				sw.Word=word;
-				if(list2.Count==0) sw.Clear();
+				if(synonyms.Count==0) sw.Clear();
 			}
 		}
 		
@@ -606,20 +606,20 @@ namespace MagicArticleRewriter
 			if(sw!=null)
 			{
 				string word=sw.Word;
-				ArrayList list=customsyn.getsyn(word);
-				ArrayList list2=new ArrayList();
-				ArrayList list1=syninfo.GetSyn(word);
-				if(list!=null)
+				ArrayList custom=customsyn.getsyn(word);
+				ArrayList synonyms=new ArrayList();
+				ArrayList thesaurus=syninfo.GetSyn(word);
+				if(custom!=null)
 				{
-					list2.AddRange(list);
-					list2.Add("----------------");
+					synonyms.AddRange(custom);
+					synonyms.Add("----------------");
 				}
-				if(list1!=null)
+				if(thesaurus!=null)
 				{
-					list2.AddRange(list1);
+					synonyms.AddRange(thesaurus);
 				}
-				if(list2!=null)
-					sw.SetSyn(list2);
+				if(synonyms!=null)
+					sw.SetSyn(synonyms);
 				else sw.Clear();
 			}
 		}
