@@ -5,7 +5,7 @@ namespace GMBSnap
 {
     public class Rewriter
     {
-        static Random RandString = new Random(DateTime.Now.Millisecond);
+        static Random random = new Random(DateTime.Now.Millisecond);
         private static Regex regstartspin = new Regex(@"\[spin\]", RegexOptions.Compiled);
         private static Regex regendspin = new Regex(@"\[/spin\]", RegexOptions.Compiled);
         /// <summary>
@@ -24,8 +24,8 @@ namespace GMBSnap
         public string _Rewrite1(string _text, bool firstonly)
         {
             // Access to the shared Random is locked because it is used from static methods.
-            lock (RandString)
-                RandString.Next();
+            lock (random)
+                random.Next();
 
             if (_text == null)
                 return null;
@@ -44,8 +44,8 @@ namespace GMBSnap
                     {
                         string[] parts = _m.Value.Substring(1, _m.Value.Length - 2).Split(separator);
                         if (!firstonly)
-                            lock (RandString)
-                                return parts[RandString.Next(0, parts.Length)];
+                            lock (random)
+                                return parts[random.Next(0, parts.Length)];
                         else
                             return parts[0];
                     }
@@ -91,8 +91,8 @@ namespace GMBSnap
                     // though each copy is spun on its own. With keywords null or empty, the
                     // placeholder stays as is.
                     int keywordNum;
-                    lock (RandString)
-                        keywordNum = RandString.Next(0, keywords.Length);
+                    lock (random)
+                        keywordNum = random.Next(0, keywords.Length);
                     string currkeyword = keywords[keywordNum];
 
                     while (keywordIndex != -1)
@@ -112,8 +112,8 @@ namespace GMBSnap
 
         public static string _Rewrite(string text, bool firstonly)
         {
-            lock (RandString)
-                RandString.Next();
+            lock (random)
+                random.Next();
 
             if (text == null)
                 return null;
@@ -140,8 +140,8 @@ namespace GMBSnap
                         string[] parts = _m.Value.Substring(1, _m.Value.Length - 2).Split(separator);
 
                         if (!firstonly)
-                            lock (RandString)
-                                return parts[RandString.Next(0, parts.Length)];
+                            lock (random)
+                                return parts[random.Next(0, parts.Length)];
                         else
                             return parts[0];
                     }
@@ -158,12 +158,10 @@ namespace GMBSnap
         {
             if (links == null) return "";
             // Only "\r\n" splits lines, and blank lines are dropped.
-            string[] temp = links.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
-            if (temp.Length == 0) return "";
-            string rand;
-            lock (RandString)
-                rand = temp[RandString.Next(0, temp.Length)];
-            return rand;
+            string[] lines = links.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            if (lines.Length == 0) return "";
+            lock (random)
+                return lines[random.Next(0, lines.Length)];
         }
 
         #region Backup
