@@ -278,22 +278,22 @@ namespace MagicArticleRewriter
 					s.Close();
 				}
 			
-			string[] res=thesaurusText.Split(new string[]{"\r\n"},StringSplitOptions.RemoveEmptyEntries);
+			string[] lines=thesaurusText.Split(new string[]{"\r\n"},StringSplitOptions.RemoveEmptyEntries);
 			if(syninfo==null)
 			{
 				syninfo=new SynInfo();
 			}
-			foreach(string str in res)
+			foreach(string line in lines)
 			{
-				string str2=str.Trim();
-				int index=str2.IndexOf("|");
+				string entry=line.Trim();
+				int index=entry.IndexOf("|");
 				if(index>0)
 				{
-					string name1=str2.Substring(0,index);
-					string syn=str2.Substring(index+1);
+					string word=entry.Substring(0,index);
+					string syn=entry.Substring(index+1);
 					
 					
-					Globals.syninfo.AddSyn(name1,syn);
+					Globals.syninfo.AddSyn(word,syn);
 					
 				}
 			}
